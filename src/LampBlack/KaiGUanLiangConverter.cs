@@ -1,0 +1,36 @@
+using System;
+using System.Windows.Data;
+using System.Windows.Media;
+
+namespace LampBlack
+{
+    public class KaiGuanLiangConverter:IValueConverter
+    {
+        #region IValueConverter Members
+
+        public object Convert(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
+        {
+            string text = value as string;
+            if (text.CompareTo("故障") == 0)
+            {
+                return new SolidColorBrush(Colors.Red);
+            }
+            if (text.CompareTo("关") == 0)
+            {
+                return new SolidColorBrush(Colors.Red);
+            }
+            if (text.CompareTo("离线") == 0)
+            {
+                return new SolidColorBrush(Colors.Red);
+            }
+            return new SolidColorBrush(Colors.Green);
+        }
+
+        public object ConvertBack(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
+        {
+            return value;
+        }
+
+        #endregion
+    }
+}

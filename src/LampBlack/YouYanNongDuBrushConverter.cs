@@ -1,0 +1,37 @@
+using System;
+using System.Windows.Data;
+using System.Windows.Media;
+
+namespace LampBlack
+{
+    public class YouYanNongDuBrushConverter:IValueConverter
+    {
+        #region IValueConverter Members
+
+        public object Convert(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
+        {
+            string text = value as string;
+            if (text.CompareTo("超标") == 0)
+            {
+                return new SolidColorBrush(Colors.Red); 
+            }
+            if (text.CompareTo("严重") == 0)
+            {
+                return new SolidColorBrush(Colors.Black);
+            }
+            
+            if (text.CompareTo("临界") == 0)
+            {
+                return new SolidColorBrush(Colors.Yellow);
+            }
+            return new SolidColorBrush(Colors.Green);
+        }
+
+        public object ConvertBack(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
+        {
+            return value;
+        }
+
+        #endregion
+    }
+}
