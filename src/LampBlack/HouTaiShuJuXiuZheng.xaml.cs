@@ -4,7 +4,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Ink;
 using System.Windows.Media.Animation;
-using LampBlack.LampBlackServiceRef;
+using LampBlackServiceRef;
 
 namespace LampBlack
 {

@@ -4,7 +4,7 @@ using System.Windows.Ink;
 using System.Windows.Input;
 using System.Windows.Media.Animation;
 
-using LampBlack.LampBlackServiceRef; using System.Security.Cryptography; using System.Text;
+using LampBlackServiceRef; using System.Security.Cryptography; using System.Text;
 
 
 namespace LampBlack
@@ -69,7 +69,7 @@ namespace LampBlack
              StringBuilder str_MD5 = new StringBuilder();
              foreach (byte b in cryptHandler.ComputeHash(UTF8Encoding.UTF8.GetBytes(str)))
              {
-                 char c = (char)b;
+                 byte c = b;
                  str_MD5.AppendFormat("{0:x2}", c);   //字符串格式化
              }
              return str_MD5.ToString();

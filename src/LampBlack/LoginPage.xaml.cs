@@ -80,7 +80,7 @@ namespace LampBlack
             StringBuilder sb = new StringBuilder();
             foreach(byte b in s)
             {
-                char ch = (char)(int)b;
+                byte ch = b;
                 sb.AppendFormat("{0:x2}", ch);
             }
 

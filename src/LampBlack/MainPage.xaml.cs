@@ -11,8 +11,7 @@ using System.Windows.Threading;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
-using LampBlack.LampBlackServiceRef; 
-using LampBlack.ShuJuTongJi;
+using LampBlackServiceRef; 
 using Microsoft.Maps.MapControl;
 using System.Windows.Media.Imaging;
 
@@ -65,7 +64,7 @@ namespace LampBlack
             //初始用户权限
             string[] UserInfo = (HtmlPage.Document.GetProperty("cookie") as string).Split(':');
             string UserName = UserInfo[0];
-            string UserType = UserInfo[1];
+            this.UserType = UserInfo[1];
             string restdays = UserInfo[2];
 
             //管理员权限
@@ -416,7 +415,7 @@ namespace LampBlack
 
         private void hyperlinkButton1_Click(object sender, RoutedEventArgs e)
         {
-            new PaiYanShebeiWeiHu.YiBanSheZhi() { UserType = this.UserType }.Show();
+            new YiBanSheZhi() { UserType = this.UserType }.Show();
         }
 
         private void hyperlinkButton2_Click(object sender, RoutedEventArgs e)
@@ -663,7 +662,7 @@ namespace LampBlack
                 {
                     if (Application.Current.IsRunningOutOfBrowser)
                     {
-                        new MyControl.OOBHyperLinkButton()
+                        new OOBHyperLinkButton()
                         {
                             NavigateUri = new Uri(GetUri()+args.Result),
                             TargetName = null

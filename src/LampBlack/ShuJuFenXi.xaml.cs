@@ -5,7 +5,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Ink;
 using System.Windows.Media.Animation;
-using LampBlack.LampBlackServiceRef;
+using LampBlackServiceRef;
 using System.Windows.Browser;
 using System.Net.NetworkInformation;
 

@@ -359,7 +359,7 @@ namespace LampBlack
 
             for (int i = 0; i < targetData.Length; i++)
             {
-                char c = (char)targetData[i];
+                byte c = targetData[i];
 
                 sb.AppendFormat("{0:x2}", c);
             }

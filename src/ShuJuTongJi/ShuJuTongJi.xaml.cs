@@ -4,7 +4,7 @@ using System.Windows.Controls;
 using System.Windows.Documents;
 using System.Windows.Ink;
 using System.Windows.Media.Animation;
-using LampBlack.LampBlackServiceRef;
+using LampBlackServiceRef;
 using System.Text;
 using System.Linq;
 using System.Collections.ObjectModel;
