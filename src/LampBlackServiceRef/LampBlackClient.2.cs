@@ -4,6 +4,52 @@ namespace LampBlackServiceRef {
     
     public partial class LampBlackClient : System.ServiceModel.ClientBase<LampBlackServiceRef.LampBlack>, LampBlackServiceRef.LampBlack {
         
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> el;
+        
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> em;
+        
+        private System.EventHandler<LampBlackServiceRef.GetStreetCompletedEventArgs> en;
+        
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> eo;
+        
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> ep;
+        
+        private System.EventHandler<LampBlackServiceRef.GetStylesCompletedEventArgs> eq;
+        
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> er;
+        
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> es;
+        
+        private System.EventHandler<LampBlackServiceRef.GetUnitCompletedEventArgs> et;
+        
+        private System.EventHandler<LampBlackServiceRef.GetUnitExCompletedEventArgs> eu;
+        
+        private System.EventHandler<LampBlackServiceRef.GetUserListCompletedEventArgs> ev;
+        
+        private System.EventHandler<LampBlackServiceRef.AppendUserCompletedEventArgs> ew;
+        
+        private System.EventHandler<LampBlackServiceRef.DeleteUserCompletedEventArgs> ex;
+        
+        private System.EventHandler<LampBlackServiceRef.LoginCompletedEventArgs> ey;
+        
+        private System.EventHandler<LampBlackServiceRef.GetShiShiShuJuCompletedEventArgs> ez;
+        
+        private System.EventHandler<LampBlackServiceRef.GetLiShiShuJuCountCompletedEventArgs> fa;
+        
+        private System.EventHandler<LampBlackServiceRef.GetLiShiShuJuCompletedEventArgs> fb;
+        
+        private System.EventHandler<LampBlackServiceRef.GetShuJuTongJiListCompletedEventArgs> fc;
+        
+        private System.EventHandler<LampBlackServiceRef.GetAnalysisListCompletedEventArgs> fd;
+        
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> fe;
+        
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> ff;
+        
+        private System.EventHandler<LampBlackServiceRef.DeleteUnitCompletedEventArgs> fg;
+        
+        private System.EventHandler<LampBlackServiceRef.GetCollectSiteListCompletedEventArgs> fh;
+        
         /// <summary>
         /// Adds a handler without taking a lock. Delegates are immutable, so Combine builds a new
         /// list, and the swap only goes ahead if no other thread has replaced the field since it

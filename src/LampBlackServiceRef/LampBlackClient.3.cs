@@ -1,8 +1,6 @@
 #pragma warning disable 1591
 
 namespace LampBlackServiceRef {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class LampBlackClient : System.ServiceModel.ClientBase<LampBlack>, LampBlack {
         
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> AppendCollectSiteCompleted;

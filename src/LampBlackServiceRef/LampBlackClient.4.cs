@@ -1,9 +1,6 @@
 namespace LampBlackServiceRef {
     using System;
     using System.Windows;
-    using System.Windows.Controls;
-    using System.Windows.Ink;
-    using System.Windows.Media.Animation;
     using System.ComponentModel;
     using System.ServiceModel;
     
@@ -515,9 +512,9 @@ namespace LampBlackServiceRef {
         /// should check Error to know whether the district was added.
         /// </summary>
         private void OnAppendAreaCompleted(object state) {
-            if ((this.AppendAreaCompleted != null)) {
+            if ((this.el != null)) {
                 System.ServiceModel.ClientBase<LampBlackServiceRef.LampBlack>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<LampBlackServiceRef.LampBlack>.InvokeAsyncCompletedEventArgs)(state));
-                this.AppendAreaCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.el(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -580,9 +577,9 @@ namespace LampBlackServiceRef {
         }
         
         private void OnDeleteAreaCompleted(object state) {
-            if ((this.DeleteAreaCompleted != null)) {
+            if ((this.em != null)) {
                 System.ServiceModel.ClientBase<LampBlackServiceRef.LampBlack>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<LampBlackServiceRef.LampBlack>.InvokeAsyncCompletedEventArgs)(state));
-                this.DeleteAreaCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.em(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         

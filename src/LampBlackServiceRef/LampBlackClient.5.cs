@@ -1,8 +1,6 @@
 namespace LampBlackServiceRef {
     
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class LampBlackClient : System.ServiceModel.ClientBase<LampBlack>, LampBlack {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         GetStreetResponse LampBlack.EndGetStreet(System.IAsyncResult result) {
@@ -26,9 +24,9 @@ namespace LampBlackServiceRef {
         }
         
         private void OnGetStreetCompleted(object state) {
-            if ((this.GetStreetCompleted != null)) {
+            if ((this.en != null)) {
                 System.ServiceModel.ClientBase<LampBlack>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<LampBlack>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetStreetCompleted(this, new GetStreetCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.en(this, new GetStreetCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -82,9 +80,9 @@ namespace LampBlackServiceRef {
         }
         
         private void OnAppendStreetCompleted(object state) {
-            if ((this.AppendStreetCompleted != null)) {
+            if ((this.eo != null)) {
                 System.ServiceModel.ClientBase<LampBlack>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<LampBlack>.InvokeAsyncCompletedEventArgs)(state));
-                this.AppendStreetCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.eo(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -139,9 +137,9 @@ namespace LampBlackServiceRef {
         }
         
         private void OnDeleteStreetCompleted(object state) {
-            if ((this.DeleteStreetCompleted != null)) {
+            if ((this.ep != null)) {
                 System.ServiceModel.ClientBase<LampBlack>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<LampBlack>.InvokeAsyncCompletedEventArgs)(state));
-                this.DeleteStreetCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.ep(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -196,9 +194,9 @@ namespace LampBlackServiceRef {
         }
         
         private void OnGetStylesCompleted(object state) {
-            if ((this.GetStylesCompleted != null)) {
+            if ((this.eq != null)) {
                 System.ServiceModel.ClientBase<LampBlack>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<LampBlack>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetStylesCompleted(this, new GetStylesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.eq(this, new GetStylesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -252,9 +250,9 @@ namespace LampBlackServiceRef {
         }
         
         private void OnAppendStylesCompleted(object state) {
-            if ((this.AppendStylesCompleted != null)) {
+            if ((this.er != null)) {
                 System.ServiceModel.ClientBase<LampBlack>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<LampBlack>.InvokeAsyncCompletedEventArgs)(state));
-                this.AppendStylesCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.er(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -309,9 +307,9 @@ namespace LampBlackServiceRef {
         }
         
         private void OnDeleteStylesCompleted(object state) {
-            if ((this.DeleteStylesCompleted != null)) {
+            if ((this.es != null)) {
                 System.ServiceModel.ClientBase<LampBlack>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<LampBlack>.InvokeAsyncCompletedEventArgs)(state));
-                this.DeleteStylesCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.es(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -366,9 +364,9 @@ namespace LampBlackServiceRef {
         }
         
         private void OnGetUnitCompleted(object state) {
-            if ((this.GetUnitCompleted != null)) {
+            if ((this.et != null)) {
                 System.ServiceModel.ClientBase<LampBlack>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<LampBlack>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetUnitCompleted(this, new GetUnitCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.et(this, new GetUnitCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -426,9 +424,9 @@ namespace LampBlackServiceRef {
         }
         
         private void OnGetUnitExCompleted(object state) {
-            if ((this.GetUnitExCompleted != null)) {
+            if ((this.eu != null)) {
                 System.ServiceModel.ClientBase<LampBlack>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<LampBlack>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetUnitExCompleted(this, new GetUnitExCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.eu(this, new GetUnitExCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -484,9 +482,9 @@ namespace LampBlackServiceRef {
         }
         
         private void OnGetUserListCompleted(object state) {
-            if ((this.GetUserListCompleted != null)) {
+            if ((this.ev != null)) {
                 System.ServiceModel.ClientBase<LampBlack>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<LampBlack>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetUserListCompleted(this, new GetUserListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ev(this, new GetUserListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -542,9 +540,9 @@ namespace LampBlackServiceRef {
         }
         
         private void OnAppendUserCompleted(object state) {
-            if ((this.AppendUserCompleted != null)) {
+            if ((this.ew != null)) {
                 System.ServiceModel.ClientBase<LampBlack>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<LampBlack>.InvokeAsyncCompletedEventArgs)(state));
-                this.AppendUserCompleted(this, new AppendUserCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ew(this, new AppendUserCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

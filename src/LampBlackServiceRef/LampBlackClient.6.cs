@@ -1,6 +1,4 @@
 namespace LampBlackServiceRef {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class LampBlackClient : System.ServiceModel.ClientBase<LampBlack>, LampBlack {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -38,9 +36,9 @@ namespace LampBlackServiceRef {
         }
         
         private void OnDeleteUserCompleted(object state) {
-            if ((this.DeleteUserCompleted != null)) {
+            if ((this.ex != null)) {
                 System.ServiceModel.ClientBase<LampBlackServiceRef.LampBlack>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<LampBlackServiceRef.LampBlack>.InvokeAsyncCompletedEventArgs)(state));
-                this.DeleteUserCompleted(this, new DeleteUserCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ex(this, new DeleteUserCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -99,9 +97,9 @@ namespace LampBlackServiceRef {
         }
         
         private void OnLoginCompleted(object state) {
-            if ((this.LoginCompleted != null)) {
+            if ((this.ey != null)) {
                 System.ServiceModel.ClientBase<LampBlackServiceRef.LampBlack>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<LampBlackServiceRef.LampBlack>.InvokeAsyncCompletedEventArgs)(state));
-                this.LoginCompleted(this, new LoginCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ey(this, new LoginCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -159,9 +157,9 @@ namespace LampBlackServiceRef {
         }
         
         private void OnGetShiShiShuJuCompleted(object state) {
-            if ((this.GetShiShiShuJuCompleted != null)) {
+            if ((this.ez != null)) {
                 System.ServiceModel.ClientBase<LampBlackServiceRef.LampBlack>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<LampBlackServiceRef.LampBlack>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetShiShiShuJuCompleted(this, new GetShiShiShuJuCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ez(this, new GetShiShiShuJuCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -226,9 +224,9 @@ namespace LampBlackServiceRef {
         }
         
         private void OnGetLiShiShuJuCountCompleted(object state) {
-            if ((this.GetLiShiShuJuCountCompleted != null)) {
+            if ((this.fa != null)) {
                 System.ServiceModel.ClientBase<LampBlackServiceRef.LampBlack>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<LampBlackServiceRef.LampBlack>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetLiShiShuJuCountCompleted(this, new GetLiShiShuJuCountCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.fa(this, new GetLiShiShuJuCountCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -301,9 +299,9 @@ namespace LampBlackServiceRef {
         }
         
         private void OnGetLiShiShuJuCompleted(object state) {
-            if ((this.GetLiShiShuJuCompleted != null)) {
+            if ((this.fb != null)) {
                 System.ServiceModel.ClientBase<LampBlackServiceRef.LampBlack>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<LampBlackServiceRef.LampBlack>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetLiShiShuJuCompleted(this, new GetLiShiShuJuCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.fb(this, new GetLiShiShuJuCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -372,9 +370,9 @@ namespace LampBlackServiceRef {
         }
         
         private void OnGetShuJuTongJiListCompleted(object state) {
-            if ((this.GetShuJuTongJiListCompleted != null)) {
+            if ((this.fc != null)) {
                 System.ServiceModel.ClientBase<LampBlackServiceRef.LampBlack>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<LampBlackServiceRef.LampBlack>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetShuJuTongJiListCompleted(this, new GetShuJuTongJiListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.fc(this, new GetShuJuTongJiListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -442,9 +440,9 @@ namespace LampBlackServiceRef {
         }
         
         private void OnGetAnalysisListCompleted(object state) {
-            if ((this.GetAnalysisListCompleted != null)) {
+            if ((this.fd != null)) {
                 System.ServiceModel.ClientBase<LampBlackServiceRef.LampBlack>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<LampBlackServiceRef.LampBlack>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetAnalysisListCompleted(this, new GetAnalysisListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.fd(this, new GetAnalysisListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -503,9 +501,9 @@ namespace LampBlackServiceRef {
         }
         
         private void OnAppendUnitCompleted(object state) {
-            if ((this.AppendUnitCompleted != null)) {
+            if ((this.fe != null)) {
                 System.ServiceModel.ClientBase<LampBlackServiceRef.LampBlack>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<LampBlackServiceRef.LampBlack>.InvokeAsyncCompletedEventArgs)(state));
-                this.AppendUnitCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.fe(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -48,12 +48,12 @@ namespace LampBlackServiceRef {
         /// including any error.
         /// </summary>
         private void OnUpdateUnitCompleted(object state) {
-            if ((this.UpdateUnitCompleted != null)) {
+            if ((this.ff != null)) {
                 // The state object is always the InvokeAsyncCompletedEventArgs built by
                 // ClientBase. A failed or faulted call arrives here with e.Error set rather than
                 // as a thrown exception.
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.UpdateUnitCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.ff(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -128,9 +128,9 @@ namespace LampBlackServiceRef {
         /// int. When e.Error is set, Results holds no usable value.
         /// </summary>
         private void OnDeleteUnitCompleted(object state) {
-            if ((this.DeleteUnitCompleted != null)) {
+            if ((this.fg != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.DeleteUnitCompleted(this, new DeleteUnitCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.fg(this, new DeleteUnitCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -195,9 +195,9 @@ namespace LampBlackServiceRef {
         }
         
         private void OnGetCollectSiteListCompleted(object state) {
-            if ((this.GetCollectSiteListCompleted != null)) {
+            if ((this.fh != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.GetCollectSiteListCompleted(this, new GetCollectSiteListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.fh(this, new GetCollectSiteListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

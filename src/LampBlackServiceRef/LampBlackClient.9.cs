@@ -564,6 +564,591 @@ namespace LampBlackServiceRef {
                 LampBlackServiceRef.GetChaoBiaoTongFenXiListResponse _result = ((LampBlackServiceRef.GetChaoBiaoTongFenXiListResponse)(base.EndInvoke("GetChaoBiaoTongFenXiList", _args, result)));
                 return _result;
             }
+            
+            public System.IAsyncResult BeginGetChaoBiaoQiYeList(LampBlackServiceRef.GetChaoBiaoQiYeListRequest request, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[1];
+                _args[0] = request;
+                System.IAsyncResult _result = base.BeginInvoke("GetChaoBiaoQiYeList", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public LampBlackServiceRef.GetChaoBiaoQiYeListResponse EndGetChaoBiaoQiYeList(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                LampBlackServiceRef.GetChaoBiaoQiYeListResponse _result = ((LampBlackServiceRef.GetChaoBiaoQiYeListResponse)(base.EndInvoke("GetChaoBiaoQiYeList", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginGetArea(LampBlackServiceRef.GetAreaRequest request, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[1];
+                _args[0] = request;
+                System.IAsyncResult _result = base.BeginInvoke("GetArea", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public LampBlackServiceRef.GetAreaResponse EndGetArea(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                LampBlackServiceRef.GetAreaResponse _result = ((LampBlackServiceRef.GetAreaResponse)(base.EndInvoke("GetArea", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginAppendArea(LampBlackServiceRef.AppendAreaRequest request, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[1];
+                _args[0] = request;
+                System.IAsyncResult _result = base.BeginInvoke("AppendArea", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public LampBlackServiceRef.AppendAreaResponse EndAppendArea(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                LampBlackServiceRef.AppendAreaResponse _result = ((LampBlackServiceRef.AppendAreaResponse)(base.EndInvoke("AppendArea", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginDeleteArea(LampBlackServiceRef.DeleteAreaRequest request, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[1];
+                _args[0] = request;
+                System.IAsyncResult _result = base.BeginInvoke("DeleteArea", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public LampBlackServiceRef.DeleteAreaResponse EndDeleteArea(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                LampBlackServiceRef.DeleteAreaResponse _result = ((LampBlackServiceRef.DeleteAreaResponse)(base.EndInvoke("DeleteArea", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginGetStreet(LampBlackServiceRef.GetStreetRequest request, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[1];
+                _args[0] = request;
+                System.IAsyncResult _result = base.BeginInvoke("GetStreet", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public LampBlackServiceRef.GetStreetResponse EndGetStreet(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                LampBlackServiceRef.GetStreetResponse _result = ((LampBlackServiceRef.GetStreetResponse)(base.EndInvoke("GetStreet", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginAppendStreet(LampBlackServiceRef.AppendStreetRequest request, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[1];
+                _args[0] = request;
+                System.IAsyncResult _result = base.BeginInvoke("AppendStreet", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public LampBlackServiceRef.AppendStreetResponse EndAppendStreet(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                LampBlackServiceRef.AppendStreetResponse _result = ((LampBlackServiceRef.AppendStreetResponse)(base.EndInvoke("AppendStreet", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginDeleteStreet(LampBlackServiceRef.DeleteStreetRequest request, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[1];
+                _args[0] = request;
+                System.IAsyncResult _result = base.BeginInvoke("DeleteStreet", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public LampBlackServiceRef.DeleteStreetResponse EndDeleteStreet(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                LampBlackServiceRef.DeleteStreetResponse _result = ((LampBlackServiceRef.DeleteStreetResponse)(base.EndInvoke("DeleteStreet", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginGetStyles(LampBlackServiceRef.GetStylesRequest request, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[1];
+                _args[0] = request;
+                System.IAsyncResult _result = base.BeginInvoke("GetStyles", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public LampBlackServiceRef.GetStylesResponse EndGetStyles(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                LampBlackServiceRef.GetStylesResponse _result = ((LampBlackServiceRef.GetStylesResponse)(base.EndInvoke("GetStyles", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginAppendStyles(LampBlackServiceRef.AppendStylesRequest request, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[1];
+                _args[0] = request;
+                System.IAsyncResult _result = base.BeginInvoke("AppendStyles", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public LampBlackServiceRef.AppendStylesResponse EndAppendStyles(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                LampBlackServiceRef.AppendStylesResponse _result = ((LampBlackServiceRef.AppendStylesResponse)(base.EndInvoke("AppendStyles", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginDeleteStyles(LampBlackServiceRef.DeleteStylesRequest request, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[1];
+                _args[0] = request;
+                System.IAsyncResult _result = base.BeginInvoke("DeleteStyles", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public LampBlackServiceRef.DeleteStylesResponse EndDeleteStyles(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                LampBlackServiceRef.DeleteStylesResponse _result = ((LampBlackServiceRef.DeleteStylesResponse)(base.EndInvoke("DeleteStyles", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginGetUnit(LampBlackServiceRef.GetUnitRequest request, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[1];
+                _args[0] = request;
+                System.IAsyncResult _result = base.BeginInvoke("GetUnit", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public LampBlackServiceRef.GetUnitResponse EndGetUnit(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                LampBlackServiceRef.GetUnitResponse _result = ((LampBlackServiceRef.GetUnitResponse)(base.EndInvoke("GetUnit", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginGetUnitEx(LampBlackServiceRef.GetUnitExRequest request, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[1];
+                _args[0] = request;
+                System.IAsyncResult _result = base.BeginInvoke("GetUnitEx", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public LampBlackServiceRef.GetUnitExResponse EndGetUnitEx(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                LampBlackServiceRef.GetUnitExResponse _result = ((LampBlackServiceRef.GetUnitExResponse)(base.EndInvoke("GetUnitEx", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginGetUserList(LampBlackServiceRef.GetUserListRequest request, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[1];
+                _args[0] = request;
+                System.IAsyncResult _result = base.BeginInvoke("GetUserList", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public LampBlackServiceRef.GetUserListResponse EndGetUserList(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                LampBlackServiceRef.GetUserListResponse _result = ((LampBlackServiceRef.GetUserListResponse)(base.EndInvoke("GetUserList", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginAppendUser(LampBlackServiceRef.AppendUserRequest request, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[1];
+                _args[0] = request;
+                System.IAsyncResult _result = base.BeginInvoke("AppendUser", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public LampBlackServiceRef.AppendUserResponse EndAppendUser(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                LampBlackServiceRef.AppendUserResponse _result = ((LampBlackServiceRef.AppendUserResponse)(base.EndInvoke("AppendUser", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginDeleteUser(LampBlackServiceRef.DeleteUserRequest request, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[1];
+                _args[0] = request;
+                System.IAsyncResult _result = base.BeginInvoke("DeleteUser", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public LampBlackServiceRef.DeleteUserResponse EndDeleteUser(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                LampBlackServiceRef.DeleteUserResponse _result = ((LampBlackServiceRef.DeleteUserResponse)(base.EndInvoke("DeleteUser", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginLogin(LampBlackServiceRef.LoginRequest request, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[1];
+                _args[0] = request;
+                System.IAsyncResult _result = base.BeginInvoke("Login", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public LampBlackServiceRef.LoginResponse EndLogin(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                LampBlackServiceRef.LoginResponse _result = ((LampBlackServiceRef.LoginResponse)(base.EndInvoke("Login", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginGetShiShiShuJu(LampBlackServiceRef.GetShiShiShuJuRequest request, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[1];
+                _args[0] = request;
+                System.IAsyncResult _result = base.BeginInvoke("GetShiShiShuJu", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public LampBlackServiceRef.GetShiShiShuJuResponse EndGetShiShiShuJu(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                LampBlackServiceRef.GetShiShiShuJuResponse _result = ((LampBlackServiceRef.GetShiShiShuJuResponse)(base.EndInvoke("GetShiShiShuJu", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginGetLiShiShuJuCount(LampBlackServiceRef.GetLiShiShuJuCountRequest request, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[1];
+                _args[0] = request;
+                System.IAsyncResult _result = base.BeginInvoke("GetLiShiShuJuCount", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public LampBlackServiceRef.GetLiShiShuJuCountResponse EndGetLiShiShuJuCount(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                LampBlackServiceRef.GetLiShiShuJuCountResponse _result = ((LampBlackServiceRef.GetLiShiShuJuCountResponse)(base.EndInvoke("GetLiShiShuJuCount", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginGetLiShiShuJu(LampBlackServiceRef.GetLiShiShuJuRequest request, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[1];
+                _args[0] = request;
+                System.IAsyncResult _result = base.BeginInvoke("GetLiShiShuJu", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public LampBlackServiceRef.GetLiShiShuJuResponse EndGetLiShiShuJu(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                LampBlackServiceRef.GetLiShiShuJuResponse _result = ((LampBlackServiceRef.GetLiShiShuJuResponse)(base.EndInvoke("GetLiShiShuJu", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginGetShuJuTongJiList(LampBlackServiceRef.GetShuJuTongJiListRequest request, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[1];
+                _args[0] = request;
+                System.IAsyncResult _result = base.BeginInvoke("GetShuJuTongJiList", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public LampBlackServiceRef.GetShuJuTongJiListResponse EndGetShuJuTongJiList(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                LampBlackServiceRef.GetShuJuTongJiListResponse _result = ((LampBlackServiceRef.GetShuJuTongJiListResponse)(base.EndInvoke("GetShuJuTongJiList", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginGetAnalysisList(LampBlackServiceRef.GetAnalysisListRequest request, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[1];
+                _args[0] = request;
+                System.IAsyncResult _result = base.BeginInvoke("GetAnalysisList", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public LampBlackServiceRef.GetAnalysisListResponse EndGetAnalysisList(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                LampBlackServiceRef.GetAnalysisListResponse _result = ((LampBlackServiceRef.GetAnalysisListResponse)(base.EndInvoke("GetAnalysisList", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginAppendUnit(LampBlackServiceRef.AppendUnitRequest request, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[1];
+                _args[0] = request;
+                System.IAsyncResult _result = base.BeginInvoke("AppendUnit", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public LampBlackServiceRef.AppendUnitResponse EndAppendUnit(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                LampBlackServiceRef.AppendUnitResponse _result = ((LampBlackServiceRef.AppendUnitResponse)(base.EndInvoke("AppendUnit", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginUpdateUnit(LampBlackServiceRef.UpdateUnitRequest request, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[1];
+                _args[0] = request;
+                System.IAsyncResult _result = base.BeginInvoke("UpdateUnit", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public LampBlackServiceRef.UpdateUnitResponse EndUpdateUnit(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                LampBlackServiceRef.UpdateUnitResponse _result = ((LampBlackServiceRef.UpdateUnitResponse)(base.EndInvoke("UpdateUnit", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginDeleteUnit(LampBlackServiceRef.DeleteUnitRequest request, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[1];
+                _args[0] = request;
+                System.IAsyncResult _result = base.BeginInvoke("DeleteUnit", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public LampBlackServiceRef.DeleteUnitResponse EndDeleteUnit(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                LampBlackServiceRef.DeleteUnitResponse _result = ((LampBlackServiceRef.DeleteUnitResponse)(base.EndInvoke("DeleteUnit", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginGetCollectSiteList(LampBlackServiceRef.GetCollectSiteListRequest request, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[1];
+                _args[0] = request;
+                System.IAsyncResult _result = base.BeginInvoke("GetCollectSiteList", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public LampBlackServiceRef.GetCollectSiteListResponse EndGetCollectSiteList(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                LampBlackServiceRef.GetCollectSiteListResponse _result = ((LampBlackServiceRef.GetCollectSiteListResponse)(base.EndInvoke("GetCollectSiteList", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginAppendCollectSite(LampBlackServiceRef.AppendCollectSiteRequest request, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[1];
+                _args[0] = request;
+                System.IAsyncResult _result = base.BeginInvoke("AppendCollectSite", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public LampBlackServiceRef.AppendCollectSiteResponse EndAppendCollectSite(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                LampBlackServiceRef.AppendCollectSiteResponse _result = ((LampBlackServiceRef.AppendCollectSiteResponse)(base.EndInvoke("AppendCollectSite", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginUpdateCollectSite(LampBlackServiceRef.UpdateCollectSiteRequest request, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[1];
+                _args[0] = request;
+                System.IAsyncResult _result = base.BeginInvoke("UpdateCollectSite", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public LampBlackServiceRef.UpdateCollectSiteResponse EndUpdateCollectSite(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                LampBlackServiceRef.UpdateCollectSiteResponse _result = ((LampBlackServiceRef.UpdateCollectSiteResponse)(base.EndInvoke("UpdateCollectSite", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginDeleteCollectSite(LampBlackServiceRef.DeleteCollectSiteRequest request, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[1];
+                _args[0] = request;
+                System.IAsyncResult _result = base.BeginInvoke("DeleteCollectSite", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public LampBlackServiceRef.DeleteCollectSiteResponse EndDeleteCollectSite(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                LampBlackServiceRef.DeleteCollectSiteResponse _result = ((LampBlackServiceRef.DeleteCollectSiteResponse)(base.EndInvoke("DeleteCollectSite", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginCreateQiYeJianCeReport(LampBlackServiceRef.CreateQiYeJianCeReportRequest request, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[1];
+                _args[0] = request;
+                System.IAsyncResult _result = base.BeginInvoke("CreateQiYeJianCeReport", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public LampBlackServiceRef.CreateQiYeJianCeReportResponse EndCreateQiYeJianCeReport(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                LampBlackServiceRef.CreateQiYeJianCeReportResponse _result = ((LampBlackServiceRef.CreateQiYeJianCeReportResponse)(base.EndInvoke("CreateQiYeJianCeReport", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginCreateShiShiShuJuReport(LampBlackServiceRef.CreateShiShiShuJuReportRequest request, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[1];
+                _args[0] = request;
+                System.IAsyncResult _result = base.BeginInvoke("CreateShiShiShuJuReport", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public LampBlackServiceRef.CreateShiShiShuJuReportResponse EndCreateShiShiShuJuReport(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                LampBlackServiceRef.CreateShiShiShuJuReportResponse _result = ((LampBlackServiceRef.CreateShiShiShuJuReportResponse)(base.EndInvoke("CreateShiShiShuJuReport", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginCreateBaoJingJiLuReport(LampBlackServiceRef.CreateBaoJingJiLuReportRequest request, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[1];
+                _args[0] = request;
+                System.IAsyncResult _result = base.BeginInvoke("CreateBaoJingJiLuReport", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public LampBlackServiceRef.CreateBaoJingJiLuReportResponse EndCreateBaoJingJiLuReport(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                LampBlackServiceRef.CreateBaoJingJiLuReportResponse _result = ((LampBlackServiceRef.CreateBaoJingJiLuReportResponse)(base.EndInvoke("CreateBaoJingJiLuReport", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginCreateChaoBiaoJiLuReport(LampBlackServiceRef.CreateChaoBiaoJiLuReportRequest request, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[1];
+                _args[0] = request;
+                System.IAsyncResult _result = base.BeginInvoke("CreateChaoBiaoJiLuReport", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public LampBlackServiceRef.CreateChaoBiaoJiLuReportResponse EndCreateChaoBiaoJiLuReport(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                LampBlackServiceRef.CreateChaoBiaoJiLuReportResponse _result = ((LampBlackServiceRef.CreateChaoBiaoJiLuReportResponse)(base.EndInvoke("CreateChaoBiaoJiLuReport", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginCreateChaoBiaoTongJiFenXiReport(LampBlackServiceRef.CreateChaoBiaoTongJiFenXiReportRequest request, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[1];
+                _args[0] = request;
+                System.IAsyncResult _result = base.BeginInvoke("CreateChaoBiaoTongJiFenXiReport", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public LampBlackServiceRef.CreateChaoBiaoTongJiFenXiReportResponse EndCreateChaoBiaoTongJiFenXiReport(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                LampBlackServiceRef.CreateChaoBiaoTongJiFenXiReportResponse _result = ((LampBlackServiceRef.CreateChaoBiaoTongJiFenXiReportResponse)(base.EndInvoke("CreateChaoBiaoTongJiFenXiReport", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginCreateLiShiShuJuReport(LampBlackServiceRef.CreateLiShiShuJuReportRequest request, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[1];
+                _args[0] = request;
+                System.IAsyncResult _result = base.BeginInvoke("CreateLiShiShuJuReport", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public LampBlackServiceRef.CreateLiShiShuJuReportResponse EndCreateLiShiShuJuReport(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                LampBlackServiceRef.CreateLiShiShuJuReportResponse _result = ((LampBlackServiceRef.CreateLiShiShuJuReportResponse)(base.EndInvoke("CreateLiShiShuJuReport", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginCreateShuJuTongJiReport(LampBlackServiceRef.CreateShuJuTongJiReportRequest request, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[1];
+                _args[0] = request;
+                System.IAsyncResult _result = base.BeginInvoke("CreateShuJuTongJiReport", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public LampBlackServiceRef.CreateShuJuTongJiReportResponse EndCreateShuJuTongJiReport(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                LampBlackServiceRef.CreateShuJuTongJiReportResponse _result = ((LampBlackServiceRef.CreateShuJuTongJiReportResponse)(base.EndInvoke("CreateShuJuTongJiReport", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginCreateShuJuFenXiReport(LampBlackServiceRef.CreateShuJuFenXiReportRequest request, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[1];
+                _args[0] = request;
+                System.IAsyncResult _result = base.BeginInvoke("CreateShuJuFenXiReport", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public LampBlackServiceRef.CreateShuJuFenXiReportResponse EndCreateShuJuFenXiReport(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                LampBlackServiceRef.CreateShuJuFenXiReportResponse _result = ((LampBlackServiceRef.CreateShuJuFenXiReportResponse)(base.EndInvoke("CreateShuJuFenXiReport", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginCreateQiYeChaoBiaoReport(LampBlackServiceRef.CreateQiYeChaoBiaoReportRequest request, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[1];
+                _args[0] = request;
+                System.IAsyncResult _result = base.BeginInvoke("CreateQiYeChaoBiaoReport", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public LampBlackServiceRef.CreateQiYeChaoBiaoReportResponse EndCreateQiYeChaoBiaoReport(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                LampBlackServiceRef.CreateQiYeChaoBiaoReportResponse _result = ((LampBlackServiceRef.CreateQiYeChaoBiaoReportResponse)(base.EndInvoke("CreateQiYeChaoBiaoReport", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginGetUnitToolTip(LampBlackServiceRef.GetUnitToolTipRequest request, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[1];
+                _args[0] = request;
+                System.IAsyncResult _result = base.BeginInvoke("GetUnitToolTip", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public LampBlackServiceRef.GetUnitToolTipResponse EndGetUnitToolTip(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                LampBlackServiceRef.GetUnitToolTipResponse _result = ((LampBlackServiceRef.GetUnitToolTipResponse)(base.EndInvoke("GetUnitToolTip", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginGetPhoneList(LampBlackServiceRef.GetPhoneListRequest request, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[1];
+                _args[0] = request;
+                System.IAsyncResult _result = base.BeginInvoke("GetPhoneList", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public LampBlackServiceRef.GetPhoneListResponse EndGetPhoneList(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                LampBlackServiceRef.GetPhoneListResponse _result = ((LampBlackServiceRef.GetPhoneListResponse)(base.EndInvoke("GetPhoneList", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginAppendPhone(LampBlackServiceRef.AppendPhoneRequest request, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[1];
+                _args[0] = request;
+                System.IAsyncResult _result = base.BeginInvoke("AppendPhone", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public LampBlackServiceRef.AppendPhoneResponse EndAppendPhone(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                LampBlackServiceRef.AppendPhoneResponse _result = ((LampBlackServiceRef.AppendPhoneResponse)(base.EndInvoke("AppendPhone", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginDeletePhone(LampBlackServiceRef.DeletePhoneRequest request, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[1];
+                _args[0] = request;
+                System.IAsyncResult _result = base.BeginInvoke("DeletePhone", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public LampBlackServiceRef.DeletePhoneResponse EndDeletePhone(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                LampBlackServiceRef.DeletePhoneResponse _result = ((LampBlackServiceRef.DeletePhoneResponse)(base.EndInvoke("DeletePhone", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginExecuteNonQuery(LampBlackServiceRef.ExecuteNonQueryRequest request, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[1];
+                _args[0] = request;
+                System.IAsyncResult _result = base.BeginInvoke("ExecuteNonQuery", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public LampBlackServiceRef.ExecuteNonQueryResponse EndExecuteNonQuery(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                LampBlackServiceRef.ExecuteNonQueryResponse _result = ((LampBlackServiceRef.ExecuteNonQueryResponse)(base.EndInvoke("ExecuteNonQuery", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginGetDataFromServer(LampBlackServiceRef.GetDataFromServerRequest request, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[1];
+                _args[0] = request;
+                System.IAsyncResult _result = base.BeginInvoke("GetDataFromServer", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public LampBlackServiceRef.GetDataFromServerResponse EndGetDataFromServer(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                LampBlackServiceRef.GetDataFromServerResponse _result = ((LampBlackServiceRef.GetDataFromServerResponse)(base.EndInvoke("GetDataFromServer", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginBuZuLiShiShuJu(LampBlackServiceRef.BuZuLiShiShuJuRequest request, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[1];
+                _args[0] = request;
+                System.IAsyncResult _result = base.BeginInvoke("BuZuLiShiShuJu", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public LampBlackServiceRef.BuZuLiShiShuJuResponse EndBuZuLiShiShuJu(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                LampBlackServiceRef.BuZuLiShiShuJuResponse _result = ((LampBlackServiceRef.BuZuLiShiShuJuResponse)(base.EndInvoke("BuZuLiShiShuJu", _args, result)));
+                return _result;
+            }
+            
+            public System.IAsyncResult BeginGetMyTable(LampBlackServiceRef.GetMyTableRequest request, System.AsyncCallback callback, object asyncState) {
+                object[] _args = new object[1];
+                _args[0] = request;
+                System.IAsyncResult _result = base.BeginInvoke("GetMyTable", _args, callback, asyncState);
+                return _result;
+            }
+            
+            public LampBlackServiceRef.GetMyTableResponse EndGetMyTable(System.IAsyncResult result) {
+                object[] _args = new object[0];
+                LampBlackServiceRef.GetMyTableResponse _result = ((LampBlackServiceRef.GetMyTableResponse)(base.EndInvoke("GetMyTable", _args, result)));
+                return _result;
+            }
         }
     }
 }

@@ -881,4 +881,45 @@ namespace LampBlackServiceRef {
             }
         }
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlSchemaProviderAttribute(null, IsAny=true)]
+    public partial class ArrayOfXElement : object, System.Xml.Serialization.IXmlSerializable {
+        
+        private System.Collections.Generic.List<System.Xml.Linq.XElement> nodesList = new System.Collections.Generic.List<System.Xml.Linq.XElement>();
+        
+        public System.Collections.Generic.List<System.Xml.Linq.XElement> Nodes {
+            get {
+                return this.nodesList;
+            }
+        }
+        
+        public System.Xml.Schema.XmlSchema GetSchema() {
+            return null;
+        }
+        
+        public void WriteXml(System.Xml.XmlWriter writer) {
+            foreach (System.Xml.Linq.XElement element in this.nodesList) {
+                element.WriteTo(writer);
+            }
+        }
+        
+        public void ReadXml(System.Xml.XmlReader reader) {
+            bool isEmpty = reader.IsEmptyElement;
+            reader.ReadStartElement();
+            if (isEmpty) {
+                return;
+            }
+            while ((reader.NodeType != System.Xml.XmlNodeType.EndElement)) {
+                if ((reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    this.nodesList.Add(((System.Xml.Linq.XElement)(System.Xml.Linq.XNode.ReadFrom(reader))));
+                }
+                else {
+                    reader.Read();
+                }
+            }
+            reader.ReadEndElement();
+        }
+    }
 }
