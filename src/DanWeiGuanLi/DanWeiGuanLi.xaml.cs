@@ -539,6 +539,7 @@ namespace DanWeiGuanLi
             // The checkbox means double probe: ticked saves 2, clear saves 1. IsChecked is always
             // set to a bool here, so .Value does not throw.
             collectSiteInfo.ProbeNum = checkBox1.IsChecked.Value ? 2 : 1;
+            collectSiteInfo.ProbeNumSpecified = true;
             collectSiteInfo.Threshod = textBox22.Text;
             
             var client = new LampBlackClient();

@@ -168,7 +168,7 @@ namespace LampBlack
                 // The result is appended to the site root taken from GetUri().
                 HtmlPage.Window.Navigate(new Uri(GetUri() + args.Result));
             };
-            client.CreateChaoBiaoTongJiFenXiReportAsync(str, str1, ((this.dataGrid1.DataContext as IList<LampBlackChaoBiaoTongJiFenXiJiLu>).ToArray()));
+            client.CreateShuJuFenXiReportAsync(str, str1, "", (this.dataGrid1.DataContext as IList<LampBlackAnalysisInfo>).ToArray());
         }
 
         private void comboBox2_SelectionChanged(object sender, SelectionChangedEventArgs e)

@@ -338,7 +338,7 @@ namespace LampBlack
 
             client.GetUserListCompleted += (obj, args) =>
                 {
-                    this.dataGrid1.DataContext = args.Result;
+                    this.dataGrid1.DataContext = new System.Collections.ObjectModel.ObservableCollection<LampBlackServiceRef.LampBlackUserInfo>(args.Result);
                 };
 
             client.GetUserListAsync();

@@ -247,8 +247,8 @@ namespace QiYeChaoBiao
                 HtmlPage.Window.Navigate(new Uri(GetUri() + args.Result));
             };
 
-            var lstData = this.dataGrid2.DataContext as ObservableCollection<LampBlackChaoBiaoQiYeInfo>;
-            var lstUnits = this.dataGrid1.DataContext as ObservableCollection<LampBlackUnitInfo>;
+            var lstData = this.dataGrid2.DataContext as IList<LampBlackChaoBiaoQiYeInfo>;
+            var lstUnits = this.dataGrid1.DataContext as IList<LampBlackUnitInfo>;
             // The over-limit rows do not carry contact details, so they are filled in from the
             // unit list by exact, case-sensitive name match. The first matching unit wins, and the
             // rows in dataGrid2 are changed in place.

@@ -204,7 +204,7 @@ namespace ShuJuTongJi
             {
                 HtmlPage.Window.Navigate(new Uri(this.GetUri() + args.Result));
             };
-            ObservableCollection<LampBlackShuJuTongJiInfo> dataSouce = this.dataGrid2.DataContext as ObservableCollection<LampBlackShuJuTongJiInfo>;
+            IList<LampBlackShuJuTongJiInfo> dataSouce = this.dataGrid2.DataContext as IList<LampBlackShuJuTongJiInfo>;
             IList<LampBlackUnitInfo> unitSouce = this.dataGrid1.DataContext as IList<LampBlackUnitInfo>;
             foreach (LampBlackShuJuTongJiInfo shuJuTongJiInfo in dataSouce)
             {
