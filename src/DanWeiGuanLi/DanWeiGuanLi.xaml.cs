@@ -56,8 +56,9 @@ namespace DanWeiGuanLi
             client.GetUnitCompleted += (obj, args) =>
             {
                 // The grid's DataContext must stay an IList<LampBlackUnitInfo>. The confirm and
-                // delete handlers cast it to that type and change it in place.
-                dataGrid1.DataContext = args.Result.ToList();
+                // delete handlers cast it to that type and change it in place; an
+                // ObservableCollection tells the grid of those changes.
+                dataGrid1.DataContext = new System.Collections.ObjectModel.ObservableCollection<LampBlackUnitInfo>(args.Result);
                 // This runs after the grid has data, so the edit and delete buttons reflect
                 // whether anything is selected.
                 UpdateUnitState(UnitStateEnum.Other);

@@ -9,6 +9,9 @@ using LampBlackServer;
 using LampBlackServiceRef;
 using Xunit;
 
+// Mono's WCF shares state across hosts that is not safe to build or open from several threads, so the classes' fixtures are made one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace LampBlack.Tests
 {
     /// <summary>The stand-in service hosted in the test process on a free port, with a fresh database and www folder.</summary>
