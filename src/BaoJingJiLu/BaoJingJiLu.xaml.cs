@@ -43,6 +43,11 @@ namespace BaoJingJiLu
             LampBlackServiceRef.LampBlackClient client = new LampBlackServiceRef.LampBlackClient();
             client.GetUnitCompleted += delegate(object obj, LampBlackServiceRef.GetUnitCompletedEventArgs args)
             {
+                if (args.Error != null)
+                {
+                    MessageBox.Show(args.Error.Message);
+                    return;
+                }
                 dataGrid1.DataContext = args.Result;
             };
 
@@ -57,6 +62,11 @@ namespace BaoJingJiLu
             LampBlackServiceRef.LampBlackClient client = new LampBlackServiceRef.LampBlackClient();
             client.GetUnitExCompleted += delegate(object obj, LampBlackServiceRef.GetUnitExCompletedEventArgs args)
             {
+                if (args.Error != null)
+                {
+                    MessageBox.Show(args.Error.Message);
+                    return;
+                }
                 dataGrid1.DataContext = args.Result;
             };
 
@@ -78,6 +88,11 @@ namespace BaoJingJiLu
                         LampBlackServiceRef.LampBlackClient client = new LampBlackServiceRef.LampBlackClient();
                         client.GetAreaCompleted += delegate(object obj, LampBlackServiceRef.GetAreaCompletedEventArgs args)
                         {
+                            if (args.Error != null)
+                            {
+                                MessageBox.Show(args.Error.Message);
+                                return;
+                            }
                             // The list is cleared inside the callback, so old entries stay until
                             // the new ones arrive.
                             comboBox2.Items.Clear();
@@ -99,6 +114,11 @@ namespace BaoJingJiLu
                         LampBlackServiceRef.LampBlackClient client = new LampBlackServiceRef.LampBlackClient();
                         client.GetStreetCompleted += delegate(object obj, LampBlackServiceRef.GetStreetCompletedEventArgs args)
                         {
+                            if (args.Error != null)
+                            {
+                                MessageBox.Show(args.Error.Message);
+                                return;
+                            }
                             comboBox2.Items.Clear();
                             foreach (LampBlackServiceRef.LampBlackStreetInfo streetInfo in args.Result)
                             {
@@ -116,6 +136,11 @@ namespace BaoJingJiLu
                         LampBlackServiceRef.LampBlackClient client = new LampBlackServiceRef.LampBlackClient();
                         client.GetStylesCompleted += delegate(object obj, LampBlackServiceRef.GetStylesCompletedEventArgs args)
                         {
+                            if (args.Error != null)
+                            {
+                                MessageBox.Show(args.Error.Message);
+                                return;
+                            }
                             comboBox2.Items.Clear();
                             foreach (LampBlackServiceRef.LampBlackStylesInfo stylesInfo in args.Result)
                             {
@@ -139,6 +164,10 @@ namespace BaoJingJiLu
                 LoadUnit();
                 return;
             }
+
+            // Clearing comboBox2 while its entries are replaced raises this with no selection.
+            // The units are loaded when the first entry is selected.
+            if (comboBox2.SelectedItem == null) return;
 
             if (comboBox1.SelectedIndex == 1)
             {
@@ -205,6 +234,11 @@ namespace BaoJingJiLu
             LampBlackServiceRef.LampBlackClient client = new LampBlackServiceRef.LampBlackClient();
             client.GetBaoJingJiLuCompleted += delegate(object obj, LampBlackServiceRef.GetBaoJingJiLuCompletedEventArgs args)
             {
+                if (args.Error != null)
+                {
+                    MessageBox.Show(args.Error.Message);
+                    return;
+                }
                 dataGrid2.DataContext = args.Result;
             };
 
@@ -232,6 +266,11 @@ namespace BaoJingJiLu
             LampBlackServiceRef.LampBlackClient client = new LampBlackServiceRef.LampBlackClient();
             client.CreateBaoJingJiLuReportCompleted += delegate(object obj, LampBlackServiceRef.CreateBaoJingJiLuReportCompletedEventArgs args)
             {
+                if (args.Error != null)
+                {
+                    MessageBox.Show(args.Error.Message);
+                    return;
+                }
                 // The server returns a path relative to the site root, which is appended to the
                 // host part.
                 HtmlPage.Window.Navigate(new Uri(GetUri() + args.Result));

@@ -37,6 +37,11 @@ namespace ChaoBiaoJiLu
             LampBlackServiceRef.LampBlackClient client = new LampBlackServiceRef.LampBlackClient();
             client.GetUnitCompleted += (obj, args) =>
             {
+                if (args.Error != null)
+                {
+                    MessageBox.Show(args.Error.Message);
+                    return;
+                }
                 this.dataGrid1.DataContext = args.Result;
             };
             client.GetUnitAsync();
@@ -52,6 +57,11 @@ namespace ChaoBiaoJiLu
             LampBlackServiceRef.LampBlackClient client = new LampBlackServiceRef.LampBlackClient();
             client.GetUnitExCompleted += (obj, args) =>
             {
+                if (args.Error != null)
+                {
+                    MessageBox.Show(args.Error.Message);
+                    return;
+                }
                 this.dataGrid1.DataContext = args.Result;
             };
             client.GetUnitExAsync(type,value);
@@ -70,6 +80,11 @@ namespace ChaoBiaoJiLu
                     LampBlackServiceRef.LampBlackClient client1 = new LampBlackServiceRef.LampBlackClient();
                     client1.GetAreaCompleted += (obj, args) =>
                     {
+                        if (args.Error != null)
+                        {
+                            MessageBox.Show(args.Error.Message);
+                            return;
+                        }
                         this.comboBox2.Items.Clear();
                         foreach (LampBlackServiceRef.LampBlackAreaInfo info in args.Result)
                         {
@@ -85,6 +100,11 @@ namespace ChaoBiaoJiLu
                     LampBlackServiceRef.LampBlackClient client2 = new LampBlackServiceRef.LampBlackClient();
                     client2.GetStreetCompleted += (obj, args) =>
                     {
+                        if (args.Error != null)
+                        {
+                            MessageBox.Show(args.Error.Message);
+                            return;
+                        }
                         this.comboBox2.Items.Clear();
                         foreach (LampBlackServiceRef.LampBlackStreetInfo info2 in args.Result)
                         {
@@ -98,6 +118,11 @@ namespace ChaoBiaoJiLu
                     LampBlackServiceRef.LampBlackClient client3 = new LampBlackServiceRef.LampBlackClient();
                     client3.GetStylesCompleted += (obj, args) =>
                     {
+                        if (args.Error != null)
+                        {
+                            MessageBox.Show(args.Error.Message);
+                            return;
+                        }
                         this.comboBox2.Items.Clear();
                         foreach (LampBlackServiceRef.LampBlackStylesInfo info3 in args.Result)
                         {
@@ -120,10 +145,15 @@ namespace ChaoBiaoJiLu
                 return;
             }
 
+            // SelectedItem is null while comboBox2 is empty. The units are loaded when the first
+            // entry is selected.
+            if (this.comboBox2.SelectedItem == null)
+            {
+                return;
+            }
+
             if (this.comboBox1.SelectedIndex == 1)//按区域
             {
-                // SelectedItem is null while comboBox2 is empty, so null is then passed as the
-                // filter value.
                 LoadUnit("AREA", this.comboBox2.SelectedItem as string);
             }
             else if (this.comboBox1.SelectedIndex == 2)//按街道
@@ -200,6 +230,11 @@ namespace ChaoBiaoJiLu
             LampBlackServiceRef.LampBlackClient client = new LampBlackServiceRef.LampBlackClient();
             client.GetChaoBiaoJiLuListCompleted += new EventHandler<LampBlackServiceRef.GetChaoBiaoJiLuListCompletedEventArgs>((obj, args) =>
                 {
+                    if (args.Error != null)
+                    {
+                        MessageBox.Show(args.Error.Message);
+                        return;
+                    }
                     this.dataGrid2.DataContext = args.Result;
                 });
             // The granularity picks which table the service reads. The window is given by start
@@ -234,6 +269,11 @@ namespace ChaoBiaoJiLu
             LampBlackServiceRef.LampBlackClient client = new LampBlackServiceRef.LampBlackClient();
             client.CreateChaoBiaoJiLuReportCompleted += new EventHandler<LampBlackServiceRef.CreateChaoBiaoJiLuReportCompletedEventArgs>((obj, args) =>
                 {
+                    if (args.Error != null)
+                    {
+                        MessageBox.Show(args.Error.Message);
+                        return;
+                    }
                     // The service returns a path relative to the site root. It is joined to GetUri
                     // and opened in the browser.
                     System.Windows.Browser.HtmlPage.Window.Navigate(new Uri(GetUri()+args.Result));

@@ -34,6 +34,11 @@ namespace DanWeiGuanLi
             var client = new LampBlackClient();
             client.GetAreaCompleted += (obj, args) =>
             {
+                if (args.Error != null)
+                {
+                    System.Windows.MessageBox.Show(args.Error.Message);
+                    return;
+                }
                 foreach (var item in args.Result)
                     comboBox1.Items.Add(item.AreaName);
             };
@@ -41,6 +46,11 @@ namespace DanWeiGuanLi
 
             client.GetStreetCompleted += (obj, args) =>
             {
+                if (args.Error != null)
+                {
+                    System.Windows.MessageBox.Show(args.Error.Message);
+                    return;
+                }
                 foreach (var item in args.Result)
                     comboBox2.Items.Add(item.StreetName);
             };
@@ -48,6 +58,11 @@ namespace DanWeiGuanLi
 
             client.GetStylesCompleted += (obj, args) =>
             {
+                if (args.Error != null)
+                {
+                    System.Windows.MessageBox.Show(args.Error.Message);
+                    return;
+                }
                 foreach (var item in args.Result)
                     comboBox3.Items.Add(item.StylesName);
             };
@@ -55,6 +70,11 @@ namespace DanWeiGuanLi
 
             client.GetUnitCompleted += (obj, args) =>
             {
+                if (args.Error != null)
+                {
+                    System.Windows.MessageBox.Show(args.Error.Message);
+                    return;
+                }
                 // The grid's DataContext must stay an IList<LampBlackUnitInfo>. The confirm and
                 // delete handlers cast it to that type and change it in place; an
                 // ObservableCollection tells the grid of those changes.
@@ -116,11 +136,14 @@ namespace DanWeiGuanLi
             var openTime = System.DateTime.Now;
             var appTime = System.DateTime.Now;
             var collTim = System.DateTime.Now;
-            // TryParse overwrites the out variable whether or not it succeeds, so the result
-            // depends only on the stored string.
-            System.DateTime.TryParse(unitInfo.Opentime, out openTime);
-            System.DateTime.TryParse(unitInfo.Apptime, out appTime);
-            System.DateTime.TryParse(unitInfo.Colltim, out collTim);
+            // TryParse sets the out variable to DateTime.MinValue when it fails, so an empty or
+            // unreadable stored date falls back to now.
+            if ( !System.DateTime.TryParse(unitInfo.Opentime, out openTime) )
+                openTime = System.DateTime.Now;
+            if ( !System.DateTime.TryParse(unitInfo.Apptime, out appTime) )
+                appTime = System.DateTime.Now;
+            if ( !System.DateTime.TryParse(unitInfo.Colltim, out collTim) )
+                collTim = System.DateTime.Now;
             datePicker1.SelectedDate = openTime;
             datePicker2.SelectedDate = appTime;
             datePicker3.SelectedDate = collTim;
@@ -342,26 +365,39 @@ namespace DanWeiGuanLi
                 }
 
                 var unitInfo = SaveUnit();
-                // The form goes back to read-only only when the service reports completion.
+                // The form goes back to read-only only when the service reports completion. The
+                // unit joins the list only once it is stored, and is selected so that the form and
+                // the selection show the same unit.
                 client.AppendUnitCompleted += (a, b) =>
                 {
+                    if ( b.Error != null )
+                    {
+                        System.Windows.MessageBox.Show(b.Error.Message);
+                        return;
+                    }
+                    (dataGrid1.DataContext as IList<LampBlackUnitInfo>).Add( unitInfo );
+                    dataGrid1.SelectedItem = unitInfo;
                     UpdateUnitState(UnitStateEnum.Other);
                 };
                 client.AppendUnitAsync(unitInfo);
-
-                (dataGrid1.DataContext as IList<LampBlackUnitInfo>).Add( unitInfo );
             }
             else
             {
                 var unitInfo = SaveUnit();
+                var index = dataGrid1.SelectedIndex;
                 client.UpdateUnitCompleted += (a, b) =>
                     {
+                        if ( b.Error != null )
+                        {
+                            System.Windows.MessageBox.Show(b.Error.Message);
+                            return;
+                        }
+                        (dataGrid1.DataContext as IList<LampBlackUnitInfo>)[index] = unitInfo;
                         UpdateUnitState(UnitStateEnum.Other);
                     };
                 // In edit mode textBox1 is locked, so unitCode is the selected unit's existing
                 // code, used as the record key.
                 client.UpdateUnitAsync(unitInfo, unitCode);
-                (dataGrid1.DataContext as IList<LampBlackUnitInfo>)[dataGrid1.SelectedIndex] = unitInfo;
             }
         }
 
@@ -373,12 +409,18 @@ namespace DanWeiGuanLi
         private void button4_Click(object sender, System.Windows.RoutedEventArgs e)
         {
             var client = new LampBlackClient();
+            // Delete is only enabled when a unit is selected (see UpdateUnitState).
+            var unitInfo = dataGrid1.SelectedItem as LampBlackUnitInfo;
             client.DeleteUnitCompleted += (obj, args) =>
             {
-                (dataGrid1.DataContext as IList<LampBlackUnitInfo>).Remove(dataGrid1.SelectedItem as LampBlackUnitInfo);
+                if ( args.Error != null )
+                {
+                    System.Windows.MessageBox.Show(args.Error.Message);
+                    return;
+                }
+                (dataGrid1.DataContext as IList<LampBlackUnitInfo>).Remove(unitInfo);
             };
-            // Delete is only enabled when a unit is selected (see UpdateUnitState).
-            client.DeleteUnitAsync((dataGrid1.SelectedItem as LampBlackUnitInfo).UNITCODE);
+            client.DeleteUnitAsync(unitInfo.UNITCODE);
         }
 
         /// <summary>
@@ -471,6 +513,11 @@ namespace DanWeiGuanLi
             var client = new LampBlackClient();
             client.GetCollectSiteListCompleted += (obj, args) =>
             {
+                if (args.Error != null)
+                {
+                    System.Windows.MessageBox.Show(args.Error.Message);
+                    return;
+                }
                 // The reload replaces the list and resets the panel, so any collect-site edit in
                 // progress is dropped.
                 dataGrid2.DataContext = args.Result.ToList();

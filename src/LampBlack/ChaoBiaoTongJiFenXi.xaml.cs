@@ -36,11 +36,15 @@ namespace LampBlack
             dateTimePicker1.DateTime= DateTime.Now.AddHours(-1);
         }
 
+        // The client of the latest grouping change. A reply to an earlier change is dropped.
+        private LampBlackServiceRef.LampBlackClient listClient;
+
         private void comboBox1_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
             // A new client is made on each change, so completion handlers never build up on a
             // shared proxy.
             LampBlackServiceRef.LampBlackClient client = new LampBlackServiceRef.LampBlackClient();
+            listClient = client;
             // Both lists are emptied because names from the previous grouping mean nothing under
             // the new one.
             listBox1.Items.Clear();
@@ -49,6 +53,12 @@ namespace LampBlack
             {
                 client.GetAreaCompleted += delegate(object obj, LampBlackServiceRef.GetAreaCompletedEventArgs args)
                 {
+                    if (client != listClient) return;
+                    if (args.Error != null)
+                    {
+                        MessageBox.Show(args.Error.Message);
+                        return;
+                    }
                     foreach (LampBlackServiceRef.LampBlackAreaInfo areaInfo in args.Result)
                     {
                         listBox1.Items.Add(areaInfo.AreaName);
@@ -61,6 +71,12 @@ namespace LampBlack
             {
                 client.GetStreetCompleted += delegate(object obj, LampBlackServiceRef.GetStreetCompletedEventArgs args)
                 {
+                    if (client != listClient) return;
+                    if (args.Error != null)
+                    {
+                        MessageBox.Show(args.Error.Message);
+                        return;
+                    }
                     foreach (LampBlackServiceRef.LampBlackStreetInfo streetInfo in args.Result)
                     {
                         listBox1.Items.Add(streetInfo.StreetName);
@@ -73,6 +89,12 @@ namespace LampBlack
             {
                 client.GetStylesCompleted += delegate(object obj, LampBlackServiceRef.GetStylesCompletedEventArgs args)
                 {
+                    if (client != listClient) return;
+                    if (args.Error != null)
+                    {
+                        MessageBox.Show(args.Error.Message);
+                        return;
+                    }
                     foreach (LampBlackServiceRef.LampBlackStylesInfo stylesInfo in args.Result)
                     {
                         listBox1.Items.Add(stylesInfo.StylesName);
@@ -131,6 +153,11 @@ namespace LampBlack
             // object back.
             client.GetChaoBiaoTongFenXiListCompleted += delegate(object obj, LampBlackServiceRef.GetChaoBiaoTongFenXiListCompletedEventArgs args)
             {
+                if (args.Error != null)
+                {
+                    MessageBox.Show(args.Error.Message);
+                    return;
+                }
                 dataGrid1.DataContext = args.Result;
             };
             StringBuilder sb = new StringBuilder();
@@ -164,6 +191,11 @@ namespace LampBlack
             LampBlackServiceRef.LampBlackClient client = new LampBlackServiceRef.LampBlackClient();
             client.CreateChaoBiaoTongJiFenXiReportCompleted += delegate(object obj, LampBlackServiceRef.CreateChaoBiaoTongJiFenXiReportCompletedEventArgs args)
             {
+                if (args.Error != null)
+                {
+                    MessageBox.Show(args.Error.Message);
+                    return;
+                }
                 // The server returns a path relative to the site root. Navigating replaces the
                 // current page with the report.
                 HtmlPage.Window.Navigate(new Uri(GetUri() + args.Result));

@@ -29,6 +29,11 @@ namespace LampBlack
             LampBlackClient client = new LampBlackClient();
             client.GetUnitCompleted += (obj, args) =>
             {
+                if (args.Error != null)
+                {
+                    MessageBox.Show(args.Error.Message);
+                    return;
+                }
                 this.dataGrid1.DataContext = args.Result;
             };
             client.GetUnitAsync();
@@ -142,6 +147,11 @@ namespace LampBlack
             LampBlackClient client = new LampBlackClient();
             client.CreateLiShiShuJuReportCompleted += (obj, args) =>
             {
+                if (args.Error != null)
+                {
+                    MessageBox.Show(args.Error.Message);
+                    return;
+                }
                 HtmlPage.Window.Navigate(new Uri(GetUri() + args.Result));
             };
             client.CreateLiShiShuJuReportAsync(unitName + "历史数据",

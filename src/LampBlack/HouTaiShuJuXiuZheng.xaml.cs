@@ -25,6 +25,11 @@ namespace LampBlack
             LampBlackClient client=new LampBlackClient();
             client.ExecuteNonQueryCompleted += (obj, args) =>
                 {
+                    if (args.Error != null)
+                    {
+                        MessageBox.Show(args.Error.Message);
+                        return;
+                    }
                     if(args.Result>0)
                     {
                         MessageBox.Show("修正成功:"+args.Result.ToString());
@@ -57,6 +62,11 @@ namespace LampBlack
             LampBlackClient client = new LampBlackClient();
             client.GetMyTableCompleted += (obj, args) =>
                 {
+                    if (args.Error != null)
+                    {
+                        MessageBox.Show(args.Error.Message);
+                        return;
+                    }
                     IList<LampBlackTableColumn> list = args.Result;
                     this.dataGrid1.DataContext = list;
                 };

@@ -11,15 +11,15 @@ namespace LampBlack
         public object Convert(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
         {
             string text = value as string;
-            if (text.CompareTo("故障") == 0)
+            if (string.Compare(text, "故障") == 0)
             {
                 return new SolidColorBrush(Colors.Red);
             }
-            if (text.CompareTo("关") == 0)
+            if (string.Compare(text, "关") == 0)
             {
                 return new SolidColorBrush(Colors.Red);
             }
-            if (text.CompareTo("离线") == 0)
+            if (string.Compare(text, "离线") == 0)
             {
                 return new SolidColorBrush(Colors.Red);
             }

@@ -43,6 +43,11 @@ namespace LampBlack
              LampBlackClient client = new LampBlackClient();
              client.LoginCompleted += (obj, args) =>
                  {
+                     if (args.Error != null)
+                     {
+                         MessageBox.Show(args.Error.Message);
+                         return;
+                     }
                      if (args.Result == null)
                      {
                          MessageBox.Show("您输入的用户名或密码错误", "提示信息", MessageBoxButton.OK);

@@ -41,6 +41,11 @@ namespace LampBlack
             //验证完成后，若返回对象不为空则转到主页，否则显示提示信息
             client.LoginCompleted += (obj, args) =>
                 {
+                    if (args.Error != null)
+                    {
+                        MessageBox.Show(args.Error.Message);
+                        return;
+                    }
                     if (args.Result == null)
                     {
                         MessageBox.Show("您输入的用户名或密码错误", "提示信息", MessageBoxButton.OK);

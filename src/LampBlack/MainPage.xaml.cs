@@ -99,6 +99,11 @@ namespace LampBlack
             LampBlackClient cli = new LampBlackClient();
             cli.GetUnitCompleted += (obj, args) =>
             {
+                if (args.Error != null)
+                {
+                    MessageBox.Show(args.Error.Message);
+                    return;
+                }
                 vUnitInfo = args.Result;
 
                 InitPushPin();
@@ -111,6 +116,11 @@ namespace LampBlack
             LampBlackClient cli = new LampBlackClient();
             cli.GetCollectSiteListCompleted += (obj, args) =>
             {
+                if (args.Error != null)
+                {
+                    MessageBox.Show(args.Error.Message);
+                    return;
+                }
                 vCollectSite = args.Result;
                 InitPushPin();
             };
@@ -145,7 +155,9 @@ namespace LampBlack
             }
             if (!map1.Children.Contains(mapLayer))
                 map1.Children.Add(mapLayer);
-            
+
+            //新建的图钉取得状态颜色、点击事件和提示
+            RefreshData();
         }
 
 
@@ -217,6 +229,9 @@ namespace LampBlack
             LampBlackClient cli = new LampBlackClient();
             cli.GetUnitToolTipCompleted += (obj, args) =>
             {
+                //同一次刷新的运行状态会显示错误
+                if (args.Error != null)
+                    return;
                 Dictionary<string, LampBlackUnitToolTip> data = args.Result.ToDictionary(p => p.UnitCode);
                 foreach (Pushpin p in vPushPin)
                 {
@@ -288,6 +303,7 @@ namespace LampBlack
                         ImageBrush imgBrush = new ImageBrush();
                         imgBrush.ImageSource = new BitmapImage(new Uri(JpegPath[index], UriKind.Relative));
                         p.Background = imgBrush;
+                        p.MouseLeftButtonDown -= new MouseButtonEventHandler(Pushpin_MouseLeftButtonDown);
                         p.MouseLeftButtonDown += new MouseButtonEventHandler(Pushpin_MouseLeftButtonDown);
                         break;
                     }
@@ -523,9 +539,13 @@ namespace LampBlack
         }
 
 
+        //最近一次切换检索方式的客户端，之前的回复不再填入列表
+        private LampBlackClient listClient;
+
         private void comboBox1_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
             LampBlackClient cli = new LampBlackClient();
+            listClient = cli;
             switch (comboBox1.SelectedIndex)
             {
                 case 0:
@@ -537,6 +557,13 @@ namespace LampBlack
                     comboBox2.Visibility = System.Windows.Visibility.Visible;
                     cli.GetAreaCompleted += (obj, args) =>
                     {
+                        if (cli != listClient)
+                            return;
+                        if (args.Error != null)
+                        {
+                            MessageBox.Show(args.Error.Message);
+                            return;
+                        }
                         foreach (LampBlackAreaInfo a in args.Result)
                         {
                             comboBox2.Items.Add(a.AreaName);
@@ -550,6 +577,13 @@ namespace LampBlack
                     comboBox2.Visibility = System.Windows.Visibility.Visible;
                     cli.GetStreetCompleted += (obj, args) =>
                     {
+                        if (cli != listClient)
+                            return;
+                        if (args.Error != null)
+                        {
+                            MessageBox.Show(args.Error.Message);
+                            return;
+                        }
                         foreach (LampBlackStreetInfo a in args.Result)
                         {
                             comboBox2.Items.Add(a.StreetName);
@@ -563,6 +597,13 @@ namespace LampBlack
                     comboBox2.Visibility = System.Windows.Visibility.Visible;
                     cli.GetStylesCompleted += (obj, args) =>
                     {
+                        if (cli != listClient)
+                            return;
+                        if (args.Error != null)
+                        {
+                            MessageBox.Show(args.Error.Message);
+                            return;
+                        }
                         foreach (LampBlackStylesInfo a in args.Result)
                         {
                             comboBox2.Items.Add(a.StylesName);
@@ -660,6 +701,11 @@ namespace LampBlack
             LampBlackClient cli = new LampBlackClient();
             cli.CreateQiYeJianCeReportCompleted += (obj, args) =>
                 {
+                    if (args.Error != null)
+                    {
+                        MessageBox.Show(args.Error.Message);
+                        return;
+                    }
                     if (Application.Current.IsRunningOutOfBrowser)
                     {
                         new OOBHyperLinkButton()
@@ -672,6 +718,8 @@ namespace LampBlack
                         HtmlPage.Window.Navigate(new Uri(GetUri() + args.Result));
                 };
             IList<LampBlackLampRunState> table = dataGrid1.DataContext as IList<LampBlackLampRunState>;
+            if (table == null)
+                return;
             cli.CreateQiYeJianCeReportAsync(title, table.ToArray());
         }
 

@@ -33,6 +33,11 @@ namespace LampBlack
             //加载单位
             client.GetUnitCompleted += (obj, args) =>
                 {
+                    if (args.Error != null)
+                    {
+                        MessageBox.Show(args.Error.Message);
+                        return;
+                    }
                     this.listBox1.ItemsSource = args.Result;
                     this.listBox1.DisplayMemberPath = "UNITNAME";
                     this.listBox1.SelectedIndex = 0;
@@ -58,6 +63,11 @@ namespace LampBlack
             //显示分钟历史数据
             client.GetLiShiShuJuCompleted += (obj, args) =>
                 {
+                    if (args.Error != null)
+                    {
+                        MessageBox.Show(args.Error.Message);
+                        return;
+                    }
                     this.dataGrid1.ItemsSource = args.Result;
 
                     IList<float> vZuiXiaoZhiArr = (from m in args.Result select float.Parse(m.最小值)).ToList<float>();
@@ -81,6 +91,11 @@ namespace LampBlack
             //分钟查询
             client1.GetLiShiShuJuCompleted += (obj, args) =>
                 {
+                    if (args.Error != null)
+                    {
+                        MessageBox.Show(args.Error.Message);
+                        return;
+                    }
                     this.dataGrid1.ItemsSource = args.Result;
 
                     IList<float> vZuiXiaoZhiArr = (from m in args.Result select float.Parse(m.最小值)).ToList<float>();
@@ -96,6 +111,11 @@ namespace LampBlack
             //小时查询
             client2.GetLiShiShuJuCompleted += (obj, args) =>
                 {
+                    if (args.Error != null)
+                    {
+                        MessageBox.Show(args.Error.Message);
+                        return;
+                    }
                     this.dataGrid2.ItemsSource = args.Result;
 
                     IList<float> vZuiXiaoZhiArr = (from m in args.Result select float.Parse(m.最小值)).ToList<float>();
@@ -111,6 +131,11 @@ namespace LampBlack
             //日查询
             client3.GetLiShiShuJuCompleted += (obj, args) =>
             {
+                if (args.Error != null)
+                {
+                    MessageBox.Show(args.Error.Message);
+                    return;
+                }
                 this.dataGrid3.ItemsSource = args.Result;
 
                 IList<float> vZuiXiaoZhiArr = (from m in args.Result select float.Parse(m.最小值)).ToList<float>();
@@ -126,6 +151,11 @@ namespace LampBlack
             //月查询
             client4.GetLiShiShuJuCompleted += (obj, args) =>
             {
+                if (args.Error != null)
+                {
+                    MessageBox.Show(args.Error.Message);
+                    return;
+                }
                 this.dataGrid4.ItemsSource = args.Result;
 
                 IList<float> vZuiXiaoZhiArr = (from m in args.Result select float.Parse(m.最小值)).ToList<float>();

@@ -18,6 +18,9 @@ namespace LampBlack
             InitializeComponent();
         }
 
+        // The client of the latest grouping change. A reply to an earlier change is dropped.
+        private LampBlackClient listClient;
+
         /// <summary>
         /// Both lists are cleared so the selection never mixes names from different groupings,
         /// since the query sends only one grouping Tag.
@@ -29,10 +32,20 @@ namespace LampBlack
             if (this.comboBox1.SelectedIndex == 0)
             {
                 LampBlackClient client = new LampBlackClient();
+                this.listClient = client;
                 // The proxy raises Completed asynchronously, so names are added after this handler
                 // has already returned.
                 client.GetAreaCompleted += (obj, args) =>
                 {
+                    if (client != this.listClient)
+                    {
+                        return;
+                    }
+                    if (args.Error != null)
+                    {
+                        MessageBox.Show(args.Error.Message);
+                        return;
+                    }
                     foreach (LampBlackAreaInfo item in args.Result)
                     {
                         this.listBox1.Items.Add(item.AreaName);
@@ -43,8 +56,18 @@ namespace LampBlack
             else if (this.comboBox1.SelectedIndex == 1)
             {
                 LampBlackClient client = new LampBlackClient();
+                this.listClient = client;
                 client.GetStreetCompleted += (obj, args) =>
                 {
+                    if (client != this.listClient)
+                    {
+                        return;
+                    }
+                    if (args.Error != null)
+                    {
+                        MessageBox.Show(args.Error.Message);
+                        return;
+                    }
                     foreach (LampBlackStreetInfo item in args.Result)
                     {
                         this.listBox1.Items.Add(item.StreetName);
@@ -55,8 +78,18 @@ namespace LampBlack
             else
             {
                 LampBlackClient client = new LampBlackClient();
+                this.listClient = client;
                 client.GetStylesCompleted += (obj, args) =>
                 {
+                    if (client != this.listClient)
+                    {
+                        return;
+                    }
+                    if (args.Error != null)
+                    {
+                        MessageBox.Show(args.Error.Message);
+                        return;
+                    }
                     foreach (LampBlackStylesInfo item in args.Result)
                     {
                         this.listBox1.Items.Add(item.StylesName);
@@ -129,6 +162,11 @@ namespace LampBlack
             LampBlackClient client = new LampBlackClient();
             client.GetAnalysisListCompleted += (obj, args) =>
             {
+                if (args.Error != null)
+                {
+                    MessageBox.Show(args.Error.Message);
+                    return;
+                }
                 this.dataGrid1.DataContext = args.Result;
             };
             // Sends the Tag values: the unit (Hour/Day/Month/Year) and the grouping
@@ -140,11 +178,17 @@ namespace LampBlack
         {
             string str = Application.Current.Host.Source.AbsoluteUri;
 
-            return str.Substring(0, str.IndexOf('/', 7) + 1);
+            return str.Substring(0, str.IndexOf('/', str.IndexOf("://") + 3) + 1);
         }
 
         private void button6_Click(object sender, RoutedEventArgs e)
         {
+            // A report can only be built from the result of a previous query.
+            if (this.dataGrid1.DataContext == null)
+            {
+                return;
+            }
+
             string str = "";
 
             if (this.comboBox1.SelectedIndex == 0)
@@ -165,6 +209,11 @@ namespace LampBlack
             LampBlackClient client = new LampBlackClient();
             client.CreateShuJuFenXiReportCompleted += (obj, args) =>
             {
+                if (args.Error != null)
+                {
+                    MessageBox.Show(args.Error.Message);
+                    return;
+                }
                 // The result is appended to the site root taken from GetUri().
                 HtmlPage.Window.Navigate(new Uri(GetUri() + args.Result));
             };

@@ -36,6 +36,11 @@ namespace LampBlack
 
             client.GetAreaCompleted += (obj, args) =>
             {
+                if (args.Error != null)
+                {
+                    MessageBox.Show(args.Error.Message);
+                    return;
+                }
                 listBox1.ItemsSource = args.Result;
                 listBox1.DisplayMemberPath = "AreaName";
             };
@@ -49,6 +54,11 @@ namespace LampBlack
 
             client.GetStreetCompleted += (obj, args) =>
             {
+                if (args.Error != null)
+                {
+                    MessageBox.Show(args.Error.Message);
+                    return;
+                }
                 listBox2.ItemsSource = args.Result;
                 listBox2.DisplayMemberPath = "StreetName";
             };
@@ -62,6 +72,11 @@ namespace LampBlack
 
             client.GetStylesCompleted += (obj, args) =>
             {
+                if (args.Error != null)
+                {
+                    MessageBox.Show(args.Error.Message);
+                    return;
+                }
                 listBox3.ItemsSource = args.Result;
                 listBox3.DisplayMemberPath = "StylesName";
             };
@@ -202,17 +217,18 @@ namespace LampBlack
                 return;
             }
             LampBlackServiceRef.LampBlackClient client = new LampBlackServiceRef.LampBlackClient();
+            string phone = this.textBox4.Text.Trim();
 
             client.AppendPhoneCompleted += (obj, args) =>
             {
-                if (args.Result)
+                if (args.Error == null && args.Result)
                 {
-                    this.listBox4.Items.Add(this.textBox4.Text.Trim());
+                    this.listBox4.Items.Add(phone);
                     this.textBox4.Text = "";
                 }
             };
 
-            client.AppendPhoneAsync(this.textBox4.Text.Trim());
+            client.AppendPhoneAsync(phone);
         }
 
         private void Grid_Loaded(object sender, RoutedEventArgs e)
@@ -221,6 +237,13 @@ namespace LampBlack
 
             client.GetPhoneListCompleted += (obj, args) =>
                 {
+                    if (args.Error != null)
+                    {
+                        MessageBox.Show(args.Error.Message);
+                        return;
+                    }
+                    // The tab's Grid is loaded again each time the tab is shown.
+                    this.listBox4.Items.Clear();
                     foreach (string phone in args.Result)
                     {
                         this.listBox4.Items.Add(phone);
@@ -239,16 +262,17 @@ namespace LampBlack
             }
 
             LampBlackServiceRef.LampBlackClient client = new LampBlackServiceRef.LampBlackClient();
+            string phone = this.listBox4.SelectedItem as string;
 
             client.DeletePhoneCompleted += (obj, args) =>
             {
-                if (args.Result)
+                if (args.Error == null && args.Result)
                 {
-                    this.listBox4.Items.Remove(this.listBox4.SelectedItem);
+                    this.listBox4.Items.Remove(phone);
                 }
             };
 
-            client.DeletePhoneAsync(this.listBox4.SelectedItem as string);
+            client.DeletePhoneAsync(phone);
         }
 
         private void button9_Click(object sender, RoutedEventArgs e)
@@ -271,6 +295,12 @@ namespace LampBlack
 
             var dataSource = this.dataGrid1.DataContext as IList<LampBlackServiceRef.LampBlackUserInfo>;
 
+            // The user list has not arrived, or did not load.
+            if (dataSource == null)
+            {
+                return;
+            }
+
             foreach (var item in dataSource)
             {
                 if (string.Compare(item.UserName, userName, StringComparison.OrdinalIgnoreCase) == 0)
@@ -292,7 +322,7 @@ namespace LampBlack
 
             client.AppendUserCompleted += (obj, args) =>
             {
-                if (args.Result)
+                if (args.Error == null && args.Result)
                 {
                     (this.dataGrid1.DataContext as IList<LampBlackServiceRef.LampBlackUserInfo>).Add(new LampBlackServiceRef.LampBlackUserInfo
                     {
@@ -321,15 +351,19 @@ namespace LampBlack
             }
 
             LampBlackServiceRef.LampBlackClient client = new LampBlackServiceRef.LampBlackClient();
+            var user = this.dataGrid1.SelectedItem as LampBlackServiceRef.LampBlackUserInfo;
 
             client.DeleteUserCompleted += (obj, args) =>
             {
                 var dataSource = this.dataGrid1.DataContext as IList<LampBlackServiceRef.LampBlackUserInfo>;
 
-                dataSource.Remove(this.dataGrid1.SelectedItem as LampBlackServiceRef.LampBlackUserInfo);
+                if (args.Error == null && args.Result)
+                {
+                    dataSource.Remove(user);
+                }
             };
 
-            client.DeleteUserAsync(this.dataGrid1.SelectedItem as LampBlackServiceRef.LampBlackUserInfo);
+            client.DeleteUserAsync(user);
         }
 
         private void Grid_Loaded_1(object sender, RoutedEventArgs e)
@@ -338,6 +372,11 @@ namespace LampBlack
 
             client.GetUserListCompleted += (obj, args) =>
                 {
+                    if (args.Error != null)
+                    {
+                        MessageBox.Show(args.Error.Message);
+                        return;
+                    }
                     this.dataGrid1.DataContext = new System.Collections.ObjectModel.ObservableCollection<LampBlackServiceRef.LampBlackUserInfo>(args.Result);
                 };
 

@@ -11,16 +11,16 @@ namespace LampBlack
         public object Convert(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
         {
             string text = value as string;
-            if (text.CompareTo("超标") == 0)
+            if (string.Compare(text, "超标") == 0)
             {
                 return new SolidColorBrush(Colors.Red); 
             }
-            if (text.CompareTo("严重") == 0)
+            if (string.Compare(text, "严重") == 0)
             {
                 return new SolidColorBrush(Colors.Black);
             }
             
-            if (text.CompareTo("临界") == 0)
+            if (string.Compare(text, "临界") == 0)
             {
                 return new SolidColorBrush(Colors.Yellow);
             }

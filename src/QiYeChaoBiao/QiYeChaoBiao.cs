@@ -48,6 +48,11 @@ namespace QiYeChaoBiao
             LampBlackClient client = new LampBlackClient();
             client.GetUnitCompleted += (obj,args) =>
             {
+                if (args.Error != null)
+                {
+                    MessageBox.Show(args.Error.Message);
+                    return;
+                }
                 this.dataGrid1.DataContext = args.Result;
             };
             client.GetUnitAsync();
@@ -62,6 +67,11 @@ namespace QiYeChaoBiao
             LampBlackClient client = new LampBlackClient();
             client.GetUnitExCompleted+= (obj, args) =>
             {
+                if (args.Error != null)
+                {
+                    MessageBox.Show(args.Error.Message);
+                    return;
+                }
                 this.dataGrid1.DataContext = args.Result;
             };
             client.GetUnitExAsync(type,value);
@@ -87,6 +97,11 @@ namespace QiYeChaoBiao
                         var client = new LampBlackClient();
                         client.GetAreaCompleted += (obj, args) =>
                         {
+                            if (args.Error != null)
+                            {
+                                MessageBox.Show(args.Error.Message);
+                                return;
+                            }
                             this.comboBox2.Items.Clear();
                             foreach (LampBlackAreaInfo area in args.Result)
                             {
@@ -102,6 +117,11 @@ namespace QiYeChaoBiao
                         var client = new LampBlackClient();
                         client.GetStreetCompleted += (obj, args) =>
                         {
+                            if (args.Error != null)
+                            {
+                                MessageBox.Show(args.Error.Message);
+                                return;
+                            }
                             this.comboBox2.Items.Clear();
                             foreach (LampBlackStreetInfo street in args.Result)
                             {
@@ -117,6 +137,11 @@ namespace QiYeChaoBiao
                         var client = new LampBlackClient();
                         client.GetStylesCompleted += (obj, args) =>
                         {
+                            if (args.Error != null)
+                            {
+                                MessageBox.Show(args.Error.Message);
+                                return;
+                            }
                             this.comboBox2.Items.Clear();
                             foreach (LampBlackStylesInfo styles in args.Result)
                             {
@@ -141,6 +166,12 @@ namespace QiYeChaoBiao
                 this.LoadUnit();
                 return;
             }
+            // Clearing comboBox2 while its names are replaced raises this with no selection. The
+            // units are loaded when the first name is selected.
+            if (this.comboBox2.SelectedItem == null)
+            {
+                return;
+            }
             if (this.comboBox1.SelectedIndex == 1)
             {
                 LoadUnit("AREA", this.comboBox2.SelectedItem as string);
@@ -160,6 +191,12 @@ namespace QiYeChaoBiao
 
         private void button1_Click(object sender, RoutedEventArgs e)
         {
+            // The unit list has not arrived yet.
+            if (this.dataGrid1.DataContext == null)
+            {
+                return;
+            }
+
             // The units shown in dataGrid1 are sent as one string of names, each followed by a
             // space, e.g. "A B ". So the query covers exactly the units currently listed.
             StringBuilder strNames = new StringBuilder();
@@ -219,6 +256,11 @@ namespace QiYeChaoBiao
             LampBlackClient client = new LampBlackClient();
             client.GetChaoBiaoQiYeListCompleted += (obj, args) =>
             {
+                if (args.Error != null)
+                {
+                    MessageBox.Show(args.Error.Message);
+                    return;
+                }
                 this.dataGrid2.DataContext = args.Result;
             };
             client.GetChaoBiaoQiYeListAsync(strTableName, strNames.ToString(),
@@ -233,6 +275,12 @@ namespace QiYeChaoBiao
 
         private void button3_Click(object sender, RoutedEventArgs e)
         {
+            // A report can only be built from the result of a previous query.
+            if (this.dataGrid2.DataContext == null)
+            {
+                return;
+            }
+
             // With index 0 the report covers all units. Otherwise its name starts with the area,
             // street or type chosen in comboBox2.
             string strReportName = this.comboBox1.SelectedIndex == 0 ? "全体企业超标统计表" : (this.comboBox2.SelectedItem as string) + "超标统计表";
@@ -244,6 +292,11 @@ namespace QiYeChaoBiao
             // comes from args.Result.
             client.CreateQiYeChaoBiaoReportCompleted += (obj, args) =>
             {
+                if (args.Error != null)
+                {
+                    MessageBox.Show(args.Error.Message);
+                    return;
+                }
                 HtmlPage.Window.Navigate(new Uri(GetUri() + args.Result));
             };
 

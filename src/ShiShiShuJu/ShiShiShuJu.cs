@@ -59,12 +59,13 @@ namespace ShiShiShuJu
             // first 30-second interval.
             timer_Tick(null, null);
 
-            // The timer keeps running as long as this window exists. Each tick starts a new
-            // service call and rebuilds all four charts.
+            // The timer runs until this window is closed. Each tick starts a new service call and
+            // rebuilds all four charts.
             System.Windows.Threading.DispatcherTimer timer = new System.Windows.Threading.DispatcherTimer();
             timer.Interval = new TimeSpan(0, 0, 30);
             timer.Tick += new EventHandler(timer_Tick);
             timer.Start();
+            this.Closed += (obj, args) => timer.Stop();
         }
 
         void timer_Tick(object sender, EventArgs e)
@@ -72,6 +73,11 @@ namespace ShiShiShuJu
             LampBlackClient clientWcf = new LampBlackClient();
             clientWcf.GetShiShiShuJuCompleted += (obj, args) =>
             {
+                if (args.Error != null)
+                {
+                    MessageBox.Show(args.Error.Message);
+                    return;
+                }
                 this.dataGrid1.DataContext = args.Result;
 
                 IList<string> lstShiJian = new List<string>();
@@ -231,9 +237,20 @@ namespace ShiShiShuJu
 
         private void button2_Click(object sender, RoutedEventArgs e)
         {
+            // Nothing to export before the first reply has arrived.
+            if (this.dataGrid1.DataContext == null)
+            {
+                return;
+            }
+
             LampBlackClient client = new LampBlackClient();
             client.CreateShiShiShuJuReportCompleted += (obj, args) =>
             {
+                if (args.Error != null)
+                {
+                    MessageBox.Show(args.Error.Message);
+                    return;
+                }
                 HtmlPage.Window.Navigate(new Uri(GetUri() + args.Result));
             };
             // Exports the rows now in dataGrid1, which is the result of the last completed

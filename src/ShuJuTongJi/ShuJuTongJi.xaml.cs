@@ -64,22 +64,42 @@ namespace ShuJuTongJi
             LampBlackClient client = new LampBlackClient();
             client.GetUnitCompleted += (obj, args) =>
             {
+                if (args.Error != null)
+                {
+                    MessageBox.Show(args.Error.Message);
+                    return;
+                }
                 this.unitInfoList = args.Result;
                 this.FillUnitGrid();
             };
             client.GetUnitAsync();
             client.GetAreaCompleted += (obj, args) =>
             {
+                if (args.Error != null)
+                {
+                    MessageBox.Show(args.Error.Message);
+                    return;
+                }
                 this.areaList=args.Result;
             };
             client.GetAreaAsync();
             client.GetStreetCompleted += (obj, args) =>
             {
+                if (args.Error != null)
+                {
+                    MessageBox.Show(args.Error.Message);
+                    return;
+                }
                 this.streetList=args.Result;
             };
             client.GetStreetAsync();
             client.GetStylesCompleted += (obj, args) =>
             {
+                if (args.Error != null)
+                {
+                    MessageBox.Show(args.Error.Message);
+                    return;
+                }
                 this.stylesList = args.Result;
             };
             client.GetStylesAsync();
@@ -89,6 +109,11 @@ namespace ShuJuTongJi
 
         private void FillUnitGrid()
         {
+            // The unit list has not arrived yet; its reply fills the grid.
+            if (this.unitInfoList == null)
+            {
+                return;
+            }
             IList<LampBlackUnitInfo> list=new List<LampBlackUnitInfo>();
             if (this.comboBox1.SelectedIndex == 0)
             {
@@ -154,6 +179,11 @@ namespace ShuJuTongJi
                 return;
             }
 
+            if (this.dataGrid1.DataContext == null)
+            {
+                return;
+            }
+
             StringBuilder buffer = new StringBuilder();
             foreach (LampBlackUnitInfo unitInfo in this.dataGrid1.DataContext as IList<LampBlackUnitInfo>)
             {
@@ -164,6 +194,11 @@ namespace ShuJuTongJi
             LampBlackClient client = new LampBlackClient();
             client.GetShuJuTongJiListCompleted += (obj, args) =>
                 {
+                    if (args.Error != null)
+                    {
+                        MessageBox.Show(args.Error.Message);
+                        return;
+                    }
                     this.dataGrid2.DataContext = args.Result;
                 };
             client.GetShuJuTongJiListAsync(
@@ -176,11 +211,16 @@ namespace ShuJuTongJi
         private string GetUri()
         {
             string s = Application.Current.Host.Source.AbsoluteUri;
-            return s.Substring(0, s.IndexOf('/', 7) + 1);
+            return s.Substring(0, s.IndexOf('/', s.IndexOf("://") + 3) + 1);
         }
 
         private void button3_Click(object sender, RoutedEventArgs e)
         {
+            if (this.dataGrid2.DataContext == null)
+            {
+                return;
+            }
+
             string bt = "";
             switch (comboBox1.SelectedIndex)
             {
@@ -202,6 +242,11 @@ namespace ShuJuTongJi
             LampBlackClient client = new LampBlackClient();
             client.CreateShuJuTongJiReportCompleted += (obj, args) =>
             {
+                if (args.Error != null)
+                {
+                    MessageBox.Show(args.Error.Message);
+                    return;
+                }
                 HtmlPage.Window.Navigate(new Uri(this.GetUri() + args.Result));
             };
             IList<LampBlackShuJuTongJiInfo> dataSouce = this.dataGrid2.DataContext as IList<LampBlackShuJuTongJiInfo>;
