@@ -36,9 +36,9 @@ namespace LampBlackServiceRef {
         }
         
         private void OnDeleteUserCompleted(object state) {
-            if ((this.ex != null)) {
+            if ((this.deleteUserCompleted != null)) {
                 System.ServiceModel.ClientBase<LampBlackServiceRef.LampBlack>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<LampBlackServiceRef.LampBlack>.InvokeAsyncCompletedEventArgs)(state));
-                this.ex(this, new DeleteUserCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.deleteUserCompleted(this, new DeleteUserCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -97,9 +97,9 @@ namespace LampBlackServiceRef {
         }
         
         private void OnLoginCompleted(object state) {
-            if ((this.ey != null)) {
+            if ((this.loginCompleted != null)) {
                 System.ServiceModel.ClientBase<LampBlackServiceRef.LampBlack>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<LampBlackServiceRef.LampBlack>.InvokeAsyncCompletedEventArgs)(state));
-                this.ey(this, new LoginCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.loginCompleted(this, new LoginCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -157,9 +157,9 @@ namespace LampBlackServiceRef {
         }
         
         private void OnGetShiShiShuJuCompleted(object state) {
-            if ((this.ez != null)) {
+            if ((this.getShiShiShuJuCompleted != null)) {
                 System.ServiceModel.ClientBase<LampBlackServiceRef.LampBlack>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<LampBlackServiceRef.LampBlack>.InvokeAsyncCompletedEventArgs)(state));
-                this.ez(this, new GetShiShiShuJuCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getShiShiShuJuCompleted(this, new GetShiShiShuJuCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -224,9 +224,9 @@ namespace LampBlackServiceRef {
         }
         
         private void OnGetLiShiShuJuCountCompleted(object state) {
-            if ((this.fa != null)) {
+            if ((this.getLiShiShuJuCountCompleted != null)) {
                 System.ServiceModel.ClientBase<LampBlackServiceRef.LampBlack>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<LampBlackServiceRef.LampBlack>.InvokeAsyncCompletedEventArgs)(state));
-                this.fa(this, new GetLiShiShuJuCountCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getLiShiShuJuCountCompleted(this, new GetLiShiShuJuCountCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -299,9 +299,9 @@ namespace LampBlackServiceRef {
         }
         
         private void OnGetLiShiShuJuCompleted(object state) {
-            if ((this.fb != null)) {
+            if ((this.getLiShiShuJuCompleted != null)) {
                 System.ServiceModel.ClientBase<LampBlackServiceRef.LampBlack>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<LampBlackServiceRef.LampBlack>.InvokeAsyncCompletedEventArgs)(state));
-                this.fb(this, new GetLiShiShuJuCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getLiShiShuJuCompleted(this, new GetLiShiShuJuCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -370,9 +370,9 @@ namespace LampBlackServiceRef {
         }
         
         private void OnGetShuJuTongJiListCompleted(object state) {
-            if ((this.fc != null)) {
+            if ((this.getShuJuTongJiListCompleted != null)) {
                 System.ServiceModel.ClientBase<LampBlackServiceRef.LampBlack>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<LampBlackServiceRef.LampBlack>.InvokeAsyncCompletedEventArgs)(state));
-                this.fc(this, new GetShuJuTongJiListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getShuJuTongJiListCompleted(this, new GetShuJuTongJiListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -440,9 +440,9 @@ namespace LampBlackServiceRef {
         }
         
         private void OnGetAnalysisListCompleted(object state) {
-            if ((this.fd != null)) {
+            if ((this.getAnalysisListCompleted != null)) {
                 System.ServiceModel.ClientBase<LampBlackServiceRef.LampBlack>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<LampBlackServiceRef.LampBlack>.InvokeAsyncCompletedEventArgs)(state));
-                this.fd(this, new GetAnalysisListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getAnalysisListCompleted(this, new GetAnalysisListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -501,9 +501,9 @@ namespace LampBlackServiceRef {
         }
         
         private void OnAppendUnitCompleted(object state) {
-            if ((this.fe != null)) {
+            if ((this.appendUnitCompleted != null)) {
                 System.ServiceModel.ClientBase<LampBlackServiceRef.LampBlack>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<LampBlackServiceRef.LampBlack>.InvokeAsyncCompletedEventArgs)(state));
-                this.fe(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.appendUnitCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         

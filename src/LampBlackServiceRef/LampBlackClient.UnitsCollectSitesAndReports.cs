@@ -48,12 +48,12 @@ namespace LampBlackServiceRef {
         /// including any error.
         /// </summary>
         private void OnUpdateUnitCompleted(object state) {
-            if ((this.ff != null)) {
+            if ((this.updateUnitCompleted != null)) {
                 // The state object is always the InvokeAsyncCompletedEventArgs built by
                 // ClientBase. A failed or faulted call arrives here with e.Error set rather than
                 // as a thrown exception.
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.ff(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.updateUnitCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -128,9 +128,9 @@ namespace LampBlackServiceRef {
         /// int. When e.Error is set, Results holds no usable value.
         /// </summary>
         private void OnDeleteUnitCompleted(object state) {
-            if ((this.fg != null)) {
+            if ((this.deleteUnitCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.fg(this, new DeleteUnitCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.deleteUnitCompleted(this, new DeleteUnitCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -195,9 +195,9 @@ namespace LampBlackServiceRef {
         }
         
         private void OnGetCollectSiteListCompleted(object state) {
-            if ((this.fh != null)) {
+            if ((this.getCollectSiteListCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.fh(this, new GetCollectSiteListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getCollectSiteListCompleted(this, new GetCollectSiteListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

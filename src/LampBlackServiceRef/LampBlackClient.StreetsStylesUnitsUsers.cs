@@ -24,9 +24,9 @@ namespace LampBlackServiceRef {
         }
         
         private void OnGetStreetCompleted(object state) {
-            if ((this.en != null)) {
+            if ((this.getStreetCompleted != null)) {
                 System.ServiceModel.ClientBase<LampBlack>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<LampBlack>.InvokeAsyncCompletedEventArgs)(state));
-                this.en(this, new GetStreetCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getStreetCompleted(this, new GetStreetCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -80,9 +80,9 @@ namespace LampBlackServiceRef {
         }
         
         private void OnAppendStreetCompleted(object state) {
-            if ((this.eo != null)) {
+            if ((this.appendStreetCompleted != null)) {
                 System.ServiceModel.ClientBase<LampBlack>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<LampBlack>.InvokeAsyncCompletedEventArgs)(state));
-                this.eo(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.appendStreetCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -137,9 +137,9 @@ namespace LampBlackServiceRef {
         }
         
         private void OnDeleteStreetCompleted(object state) {
-            if ((this.ep != null)) {
+            if ((this.deleteStreetCompleted != null)) {
                 System.ServiceModel.ClientBase<LampBlack>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<LampBlack>.InvokeAsyncCompletedEventArgs)(state));
-                this.ep(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.deleteStreetCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -194,9 +194,9 @@ namespace LampBlackServiceRef {
         }
         
         private void OnGetStylesCompleted(object state) {
-            if ((this.eq != null)) {
+            if ((this.getStylesCompleted != null)) {
                 System.ServiceModel.ClientBase<LampBlack>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<LampBlack>.InvokeAsyncCompletedEventArgs)(state));
-                this.eq(this, new GetStylesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getStylesCompleted(this, new GetStylesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -250,9 +250,9 @@ namespace LampBlackServiceRef {
         }
         
         private void OnAppendStylesCompleted(object state) {
-            if ((this.er != null)) {
+            if ((this.appendStylesCompleted != null)) {
                 System.ServiceModel.ClientBase<LampBlack>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<LampBlack>.InvokeAsyncCompletedEventArgs)(state));
-                this.er(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.appendStylesCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -307,9 +307,9 @@ namespace LampBlackServiceRef {
         }
         
         private void OnDeleteStylesCompleted(object state) {
-            if ((this.es != null)) {
+            if ((this.deleteStylesCompleted != null)) {
                 System.ServiceModel.ClientBase<LampBlack>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<LampBlack>.InvokeAsyncCompletedEventArgs)(state));
-                this.es(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.deleteStylesCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -364,9 +364,9 @@ namespace LampBlackServiceRef {
         }
         
         private void OnGetUnitCompleted(object state) {
-            if ((this.et != null)) {
+            if ((this.getUnitCompleted != null)) {
                 System.ServiceModel.ClientBase<LampBlack>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<LampBlack>.InvokeAsyncCompletedEventArgs)(state));
-                this.et(this, new GetUnitCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getUnitCompleted(this, new GetUnitCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -424,9 +424,9 @@ namespace LampBlackServiceRef {
         }
         
         private void OnGetUnitExCompleted(object state) {
-            if ((this.eu != null)) {
+            if ((this.getUnitExCompleted != null)) {
                 System.ServiceModel.ClientBase<LampBlack>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<LampBlack>.InvokeAsyncCompletedEventArgs)(state));
-                this.eu(this, new GetUnitExCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getUnitExCompleted(this, new GetUnitExCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -482,9 +482,9 @@ namespace LampBlackServiceRef {
         }
         
         private void OnGetUserListCompleted(object state) {
-            if ((this.ev != null)) {
+            if ((this.getUserListCompleted != null)) {
                 System.ServiceModel.ClientBase<LampBlack>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<LampBlack>.InvokeAsyncCompletedEventArgs)(state));
-                this.ev(this, new GetUserListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getUserListCompleted(this, new GetUserListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -540,9 +540,9 @@ namespace LampBlackServiceRef {
         }
         
         private void OnAppendUserCompleted(object state) {
-            if ((this.ew != null)) {
+            if ((this.appendUserCompleted != null)) {
                 System.ServiceModel.ClientBase<LampBlack>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<LampBlack>.InvokeAsyncCompletedEventArgs)(state));
-                this.ew(this, new AppendUserCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.appendUserCompleted(this, new AppendUserCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

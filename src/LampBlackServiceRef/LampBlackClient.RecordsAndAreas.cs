@@ -512,9 +512,9 @@ namespace LampBlackServiceRef {
         /// should check Error to know whether the district was added.
         /// </summary>
         private void OnAppendAreaCompleted(object state) {
-            if ((this.el != null)) {
+            if ((this.appendAreaCompleted != null)) {
                 System.ServiceModel.ClientBase<LampBlackServiceRef.LampBlack>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<LampBlackServiceRef.LampBlack>.InvokeAsyncCompletedEventArgs)(state));
-                this.el(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.appendAreaCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -577,9 +577,9 @@ namespace LampBlackServiceRef {
         }
         
         private void OnDeleteAreaCompleted(object state) {
-            if ((this.em != null)) {
+            if ((this.deleteAreaCompleted != null)) {
                 System.ServiceModel.ClientBase<LampBlackServiceRef.LampBlack>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<LampBlackServiceRef.LampBlack>.InvokeAsyncCompletedEventArgs)(state));
-                this.em(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.deleteAreaCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
