@@ -86,9 +86,9 @@ namespace ChaoBiaoJiLu
                             return;
                         }
                         this.comboBox2.Items.Clear();
-                        foreach (LampBlackServiceRef.LampBlackAreaInfo info in args.Result)
+                        foreach (LampBlackServiceRef.LampBlackAreaInfo areaInfo in args.Result)
                         {
-                            this.comboBox2.Items.Add(info.AreaName);
+                            this.comboBox2.Items.Add(areaInfo.AreaName);
                         }
                         // Selecting the first entry raises comboBox2_SelectionChanged, which loads
                         // the units for that area, street or type.
@@ -106,9 +106,9 @@ namespace ChaoBiaoJiLu
                             return;
                         }
                         this.comboBox2.Items.Clear();
-                        foreach (LampBlackServiceRef.LampBlackStreetInfo info2 in args.Result)
+                        foreach (LampBlackServiceRef.LampBlackStreetInfo streetInfo in args.Result)
                         {
-                            this.comboBox2.Items.Add(info2.StreetName);
+                            this.comboBox2.Items.Add(streetInfo.StreetName);
                         }
                         this.comboBox2.SelectedIndex = 0;
                     };
@@ -124,9 +124,9 @@ namespace ChaoBiaoJiLu
                             return;
                         }
                         this.comboBox2.Items.Clear();
-                        foreach (LampBlackServiceRef.LampBlackStylesInfo info3 in args.Result)
+                        foreach (LampBlackServiceRef.LampBlackStylesInfo stylesInfo in args.Result)
                         {
-                            this.comboBox2.Items.Add(info3.StylesName);
+                            this.comboBox2.Items.Add(stylesInfo.StylesName);
                         }
                         this.comboBox2.SelectedIndex = 0;
                     };
@@ -195,34 +195,34 @@ namespace ChaoBiaoJiLu
             }
             else if (this.comboBox4.SelectedIndex == 1)//小时表
             {
-                DateTime  _start1 = this.dateTimePicker1.DateTime;
-                DateTime  _end1 = this.dateTimePicker2.DateTime;
+                DateTime  _start = this.dateTimePicker1.DateTime;
+                DateTime  _end = this.dateTimePicker2.DateTime;
 
                 // Hour granularity: 10:05 to 12:40 covers 10:00:00 to 12:59:59.
-                start = new System.DateTime(_start1.Year, _start1.Month, _start1.Day, _start1.Hour, 0, 0);
-                end = new System.DateTime(_end1.Year, _end1.Month, _end1.Day, _end1.Hour, 59, 59);
+                start = new System.DateTime(_start.Year, _start.Month, _start.Day, _start.Hour, 0, 0);
+                end = new System.DateTime(_end.Year, _end.Month, _end.Day, _end.Hour, 59, 59);
                 tablename = "LBDataHour";
             }
             else if (this.comboBox4.SelectedIndex == 2)//日表
             {
-                DateTime  _start2 = this.dateTimePicker1.DateTime;
-                DateTime  _end2 = this.dateTimePicker2.DateTime;
+                DateTime  _start = this.dateTimePicker1.DateTime;
+                DateTime  _end = this.dateTimePicker2.DateTime;
 
                 // Day granularity covers the start day from midnight through 23:59:59 of the end
                 // day.
-                start = new System.DateTime(_start2.Year, _start2.Month, _start2.Day, 0, 0, 0);
-                end = new System.DateTime(_end2.Year, _end2.Month, _end2.Day, 23, 59, 59);
+                start = new System.DateTime(_start.Year, _start.Month, _start.Day, 0, 0, 0);
+                end = new System.DateTime(_end.Year, _end.Month, _end.Day, 23, 59, 59);
                 tablename = "LBDataDay";
             }
             else if (this.comboBox4.SelectedIndex == 3)//月表
             {
-                DateTime  _start3 = this.dateTimePicker1.DateTime;
-                DateTime  _end3 = this.dateTimePicker2.DateTime;
+                DateTime  _start = this.dateTimePicker1.DateTime;
+                DateTime  _end = this.dateTimePicker2.DateTime;
 
-                start = new System.DateTime(_start3.Year, _start3.Month, 1, 0, 0, 0);
+                start = new System.DateTime(_start.Year, _start.Month, 1, 0, 0, 0);
                 // Month granularity ends on the last day of the end month, taken from DaysInMonth,
                 // so February 2024 ends on the 29th.
-                end = new System.DateTime(_end3.Year, _end3.Month, DateTime.DaysInMonth(_end3.Year, _end3.Month), 23, 59, 59);
+                end = new System.DateTime(_end.Year, _end.Month, DateTime.DaysInMonth(_end.Year, _end.Month), 23, 59, 59);
                 tablename = "LBDataMon";
             }
 

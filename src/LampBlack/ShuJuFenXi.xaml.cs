@@ -151,12 +151,12 @@ namespace LampBlack
 
         private void button5_Click(object sender, RoutedEventArgs e)
         {
-            string str = "";
+            string names = "";
 
             // Names are joined with a trailing space, e.g. "A B ". An empty selection sends "".
             foreach (string item in this.listBox2.Items)
             {
-                str += item + " ";
+                names += item + " ";
             }
 
             LampBlackClient client = new LampBlackClient();
@@ -171,14 +171,14 @@ namespace LampBlack
             };
             // Sends the Tag values: the unit (Hour/Day/Month/Year) and the grouping
             // (Area/Street/Styles).
-            client.GetAnalysisListAsync(this.dateTimePicker1.DateTime, this.dateTimePicker2.DateTime, (this.comboBox2.SelectedItem as ComboBoxItem).Tag as string, (this.comboBox1.SelectedItem as ComboBoxItem).Tag as string, str);
+            client.GetAnalysisListAsync(this.dateTimePicker1.DateTime, this.dateTimePicker2.DateTime, (this.comboBox2.SelectedItem as ComboBoxItem).Tag as string, (this.comboBox1.SelectedItem as ComboBoxItem).Tag as string, names);
         }
 
         private string GetUri()
         {
-            string str = Application.Current.Host.Source.AbsoluteUri;
+            string uri = Application.Current.Host.Source.AbsoluteUri;
 
-            return str.Substring(0, str.IndexOf('/', str.IndexOf("://") + 3) + 1);
+            return uri.Substring(0, uri.IndexOf('/', uri.IndexOf("://") + 3) + 1);
         }
 
         private void button6_Click(object sender, RoutedEventArgs e)
@@ -189,23 +189,23 @@ namespace LampBlack
                 return;
             }
 
-            string str = "";
+            string title = "";
 
             if (this.comboBox1.SelectedIndex == 0)
             {
-                str = "片区统计分析表";
+                title = "片区统计分析表";
             }
             else if (this.comboBox1.SelectedIndex == 1)
             {
-                str = "街道统计分析表";
+                title = "街道统计分析表";
             }
             else if (this.comboBox1.SelectedIndex == 2)
             {
-                str = "菜系统计分析表";
+                title = "菜系统计分析表";
             }
 
             // Both ends use "yyyy-MM-dd HH:mm", joined by six dashes.
-            string str1 = Convert.ToDateTime(this.dateTimePicker1.DateTime).ToString("yyyy-MM-dd HH:mm") + "------" + this.dateTimePicker2.DateTime.ToString("yyyy-MM-dd HH:mm");
+            string period = this.dateTimePicker1.DateTime.ToString("yyyy-MM-dd HH:mm") + "------" + this.dateTimePicker2.DateTime.ToString("yyyy-MM-dd HH:mm");
             LampBlackClient client = new LampBlackClient();
             client.CreateShuJuFenXiReportCompleted += (obj, args) =>
             {
@@ -217,7 +217,7 @@ namespace LampBlack
                 // The result is appended to the site root taken from GetUri().
                 HtmlPage.Window.Navigate(new Uri(GetUri() + args.Result));
             };
-            client.CreateShuJuFenXiReportAsync(str, str1, "", (this.dataGrid1.DataContext as IList<LampBlackAnalysisInfo>).ToArray());
+            client.CreateShuJuFenXiReportAsync(title, period, "", (this.dataGrid1.DataContext as IList<LampBlackAnalysisInfo>).ToArray());
         }
 
         private void comboBox2_SelectionChanged(object sender, SelectionChangedEventArgs e)
