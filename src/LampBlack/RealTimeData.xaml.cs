@@ -42,7 +42,7 @@ namespace LampBlack
                     this.listBox1.DisplayMemberPath = "UNITNAME";
                     this.listBox1.SelectedIndex = 0;
 
-                    this.StartTimer();
+                    this.LoadMinuteData();
                 };
             client.GetUnitAsync();
         }
@@ -52,7 +52,7 @@ namespace LampBlack
         }
 
         //读取所选单位的分钟数据
-        private void StartTimer()
+        private void LoadMinuteData()
         {
             if (this.listBox1.SelectedItem == null)
             {

@@ -164,11 +164,11 @@ namespace ShiShiShuJu
                     dsPingJunZhi.DataPoints.Add(dpPingJunZhi);
 
                     //最大值数据
-                    DataPoint dp = new DataPoint();
-                    dp.XValue = i;
-                    dp.AxisXLabel = vShiJian[i];
-                    dp.YValue = vZuiDaZhi[i];
-                    dsZuiDaZhi.DataPoints.Add(dp);
+                    DataPoint dpZuiDaZhi = new DataPoint();
+                    dpZuiDaZhi.XValue = i;
+                    dpZuiDaZhi.AxisXLabel = vShiJian[i];
+                    dpZuiDaZhi.YValue = vZuiDaZhi[i];
+                    dsZuiDaZhi.DataPoints.Add(dpZuiDaZhi);
                 }
                 dsPingJunZhi.LegendText = "平均值";
                 // The order the series are added sets the stacking order: average at the bottom,
@@ -266,8 +266,7 @@ namespace ShiShiShuJu
         private void button4_Click(object sender, RoutedEventArgs e)
         {
             // Each space in the contact text starts a new line in the message box.
-            string strLianXi = this.lianXiFangShi.Replace(' ', '\n');
-            MessageBox.Show(strLianXi, this.unitName, MessageBoxButton.OK);
+            MessageBox.Show(this.lianXiFangShi.Replace(' ', '\n'), this.unitName, MessageBoxButton.OK);
         }
     }
 }
