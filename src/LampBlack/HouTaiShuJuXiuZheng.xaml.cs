@@ -67,8 +67,7 @@ namespace LampBlack
                         MessageBox.Show(args.Error.Message);
                         return;
                     }
-                    IList<LampBlackTableColumn> list = args.Result;
-                    this.dataGrid1.DataContext = list;
+                    this.dataGrid1.DataContext = args.Result;
                 };
             client.GetMyTableAsync(this.textBox1.Text.Trim());
         }

@@ -74,8 +74,7 @@ namespace LampBlack
              StringBuilder str_MD5 = new StringBuilder();
              foreach (byte b in cryptHandler.ComputeHash(UTF8Encoding.UTF8.GetBytes(str)))
              {
-                 byte c = b;
-                 str_MD5.AppendFormat("{0:x2}", c);   //字符串格式化
+                 str_MD5.AppendFormat("{0:x2}", b);   //字符串格式化
              }
              return str_MD5.ToString();
          }

@@ -85,8 +85,7 @@ namespace LampBlack
             StringBuilder sb = new StringBuilder();
             foreach(byte b in s)
             {
-                byte ch = b;
-                sb.AppendFormat("{0:x2}", ch);
+                sb.AppendFormat("{0:x2}", b);
             }
 
             return sb.ToString();

@@ -141,14 +141,14 @@ namespace LampBlack
                 {
                     if (String.Compare(u.UNITCODE, s.UnitCode) == 0)
                     {
-                        Pushpin petal = new Pushpin();
-                        petal.Location = new Location(double.Parse(s.Latitude), double.Parse(s.Longitude));
+                        Pushpin pin = new Pushpin();
+                        pin.Location = new Location(double.Parse(s.Latitude), double.Parse(s.Longitude));
                         ImageBrush imgBrush = new ImageBrush();
                         imgBrush.ImageSource = new BitmapImage(new Uri(JpegPath[0], UriKind.Relative));
-                        petal.Background = imgBrush;
-                        petal.Tag = u.UNITCODE;
-                        vPushPin.Add(petal);
-                        mapLayer.AddChild(petal, petal.Location);
+                        pin.Background = imgBrush;
+                        pin.Tag = u.UNITCODE;
+                        vPushPin.Add(pin);
+                        mapLayer.AddChild(pin, pin.Location);
                         break;
                     }
                 }
@@ -329,12 +329,12 @@ namespace LampBlack
         void Pushpin_MouseLeftButtonDown(object obj, MouseEventArgs args)
         {
             //根据pushpin获得tag中的编号
-            string data = ((obj as Pushpin).Tag as string);
+            string unitCode = (obj as Pushpin).Tag as string;
 
             //根据对应的公司信息，更新表格选中项
-            foreach (LampBlackLampRunState s in (dataGrid1.DataContext as IList<LampBlackLampRunState>))
+            foreach (LampBlackLampRunState s in dataGrid1.DataContext as IList<LampBlackLampRunState>)
             {
-                if (String.Compare(data, s.编号) == 0)
+                if (String.Compare(unitCode, s.编号) == 0)
                 {
                     dataGrid1.SelectedItem = s;
                     break;
@@ -343,11 +343,11 @@ namespace LampBlack
 
 
             //根据pushpin中的Tag来查找treeview
-            for (int i = 0; i < 5; i++)
+            for (int i = 0; i < JpegPath.Length; i++)
             {
                 foreach (TreeViewItem tvItem in (treeView1.Items[i] as TreeViewItem).Items)
                 {
-                    if (String.Compare((tvItem.Tag as LampBlackLampRunState).编号, data) == 0)
+                    if (String.Compare((tvItem.Tag as LampBlackLampRunState).编号, unitCode) == 0)
                     {
                         tvItem.IsSelected = true;
                         break;
@@ -414,7 +414,7 @@ namespace LampBlack
         {
             if (autoCompleteBox1.SelectedItem == null)
                 return;
-            for (int i = 0; i < 5; i++)
+            for (int i = 0; i < JpegPath.Length; i++)
             {
                 foreach (TreeViewItem tviT in (treeView1.Items[i] as TreeViewItem).Items)
                 {

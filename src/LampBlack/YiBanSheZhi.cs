@@ -398,9 +398,7 @@ namespace LampBlack
 
             for (int i = 0; i < targetData.Length; i++)
             {
-                byte c = targetData[i];
-
-                sb.AppendFormat("{0:x2}", c);
+                sb.AppendFormat("{0:x2}", targetData[i]);
             }
 
             return sb.ToString();
